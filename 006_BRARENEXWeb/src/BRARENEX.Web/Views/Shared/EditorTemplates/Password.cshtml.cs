@@ -1,0 +1,88 @@
+#pragma warning disable 1591
+
+namespace ASP
+{
+    #line hidden
+    using System;
+    using System.Web;
+    using System.Web.Security;
+    using System.Web.UI;
+    using System.Web.WebPages;
+    using System.Web.Mvc;
+    using System.Web.Mvc.Ajax;
+    using System.Web.Mvc.Html;
+    using System.Web.Routing;
+    using BRARENEX.Web;
+    using BRARENEX.Web.Common;
+    using BRARENEX.Web.Models.Shared;
+    
+    public class _Page_Views_Shared_EditorTemplates_Password_cshtml : System.Web.Mvc.WebViewPage<string>
+    {
+        public _Page_Views_Shared_EditorTemplates_Password_cshtml()
+        {
+        }
+        protected global_asax ApplicationInstance
+        {
+            get
+            {
+                return ((global_asax)(Context.ApplicationInstance));
+            }
+        }
+        public override void Execute()
+        {
+            
+            #line 41 "..\..\Views\Shared\EditorTemplates\Password.cshtml"
+  
+    object htmlAttr = "";
+    bool addpasswordstrength = false;
+    string classToApply = "";
+
+    if (ViewData.ContainsKey("placeholder"))
+    {
+        htmlAttr = ViewData["placeholder"];
+    }
+    if (ViewData.ContainsKey("addpasswordstrength"))
+    {
+        if (ViewData["addpasswordstrength"].ToString().ToLowerInvariant() == "true")
+        {
+            addpasswordstrength = true;
+        }
+    }
+    if (ViewData.ContainsKey("classToApply"))
+    {
+        classToApply = Convert.ToString(ViewData["classToApply"]);
+    }
+    string passwordStrnengthFunction = "void(0);";
+    if (addpasswordstrength == true)
+    {
+        passwordStrnengthFunction = " Common.CheckPasswordStrength(); ";
+    }
+    
+    var tempName = ViewData.TemplateInfo.HtmlFieldPrefix;
+    tempName = tempName.Replace('.', '_');
+
+#line default
+#line hidden
+            WriteLiteral("\r\n");
+
+WriteLiteral("\r\n");
+
+            
+            #line 78 "..\..\Views\Shared\EditorTemplates\Password.cshtml"
+Write(Html.Password("", ViewData.TemplateInfo.FormattedModelValue, new { autocomplete = "off", @class = "form-control mandatory " + classToApply, @value = Model, onfocusout = passwordStrnengthFunction, @placeholder = htmlAttr }));
+
+            
+            #line default
+            #line hidden
+            WriteLiteral("\r\n<script>\r\n    \n    $(function () {\r\n        $(\'#");
+            
+            #line 82 "..\..\Views\Shared\EditorTemplates\Password.cshtml"
+      Write(tempName);
+
+            
+            #line default
+            #line hidden
+            WriteLiteral("\').password();\r\n    });\r\n</script>\r\n\r\n");
+        }
+    }
+}
