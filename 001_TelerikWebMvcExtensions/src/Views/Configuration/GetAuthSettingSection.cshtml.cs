@@ -11,7 +11,8 @@ namespace ASP
     using System.Web.WebPages;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
-    public class _Page_Views_Configuration_GetAuthSettingSection_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Shared.ConfigurationItemsModel>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Configuration/GetAuthSettingSection.cshtml")]
+    public class _Page_Views_Configuration_GetAuthSettingSection_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Shared.ConfigurationItemsModel>
     {
         public _Page_Views_Configuration_GetAuthSettingSection_cshtml()
         {

@@ -20,25 +20,25 @@ namespace ASP
     using System.Web.WebPages;
     
     #line 2 "..\..\Views\Websites\AddCronJob.cshtml"
-    using global::HC.Web.Common;
+    using global::BRARENEX.Web.Common;
     
     #line default
     #line hidden
-    using HC.Web;
-    using HC.Web.Models;
+    using BRARENEX.Web;
+    using BRARENEX.Web.Models;
     
     #line 2 "..\..\Views\Websites\AddCronJob.cshtml"
-    using HC.Web.Models.Website;
+    using BRARENEX.Web.Models.Website;
 
     #line 3 "..\..\Views\Websites\AddCronJob.cshtml"
-    using HC.Web.Models.Shared;
+    using BRARENEX.Web.Models.Shared;
     
     #line default
     #line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Websites/AddCronJob.cshtml")]
-    public class _Page_Views_Websites_AddCronJob_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Website.CronJobModel>
+    public class _Page_Views_Websites_AddCronJob_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Website.CronJobModel>
     {
         public _Page_Views_Websites_AddCronJob_cshtml()
         {

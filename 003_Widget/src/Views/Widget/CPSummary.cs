@@ -2,11 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
-using HC.Web.Common;
-using HC.Web.Models.Reports;
+using BRARENEX.Web.Common;
+using BRARENEX.Web.Models.Reports;
 
 namespace ASP
 {
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Widget/CPSummary.cshtml")]
     public class _Page_Views_Widget_CPSummary_cshtml : WebViewPage<object>
     {
         public override void Execute()

@@ -11,11 +11,11 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
 
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Vm/VmCpuUsageReport.cshtml")]
     public class _Page_Views_Vm_VmCpuUsageReport_cshtml : System.Web.Mvc.WebViewPage<object>
     {
         protected global_asax ApplicationInstance

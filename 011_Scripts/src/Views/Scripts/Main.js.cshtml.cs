@@ -2,6 +2,7 @@ namespace ASP {
     using BRARENEX.Web.Common;
     
     
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Scripts/Main.js.cshtml")]
     public class _Page_Views_Scripts_Main_js_cshtml : System.Web.Mvc.WebViewPage<dynamic> {
         
         public _Page_Views_Scripts_Main_js_cshtml() {

@@ -3,9 +3,10 @@ namespace ASP
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc.Html;
-    using HC.Web.Common;
+    using BRARENEX.Web.Common;
 
-    public class _Page_Views_ExchangeHybridBatches_Index_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Shared.TemplateModel>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/ExchangeHybridBatches/Index.cshtml")]
+    public class _Page_Views_ExchangeHybridBatches_Index_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Shared.TemplateModel>
     {
         public _Page_Views_ExchangeHybridBatches_Index_cshtml()
         {

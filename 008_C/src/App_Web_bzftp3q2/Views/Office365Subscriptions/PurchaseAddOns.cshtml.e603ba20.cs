@@ -9,14 +9,13 @@ namespace ASP {
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
     using System.Web.WebPages;
     
     #line 2 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-    using BRARENEX.Web.Common.Configuration;
+    using BRARENEX.Web.Common;
     
     #line default
     #line hidden
@@ -29,14 +28,14 @@ namespace ASP {
     using System.Web.Mvc.Html;
     
     #line 3 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-    using BRARENEX.Web.Models.CustomerUserAccount;
     
     #line default
     #line hidden
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class _Page_Views_Office365Subscriptions_PurchaseAddOns_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Office365.Office365OfferAddOnsModel> {
-        public _Page_Views_Office365Subscriptions_PurchaseAddOns_cshtml() {
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Areas/MasterAdmin/Views/Office365Subscriptions/PurchaseAddOns.cshtml")]
+    public class _Page_Areas_MasterAdmin_Views_Office365Subscriptions_PurchaseAddOns_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Office365.Office365OfferAddOnsModel> {
+        public _Page_Areas_MasterAdmin_Views_Office365Subscriptions_PurchaseAddOns_cshtml() {
         }
         protected global_asax ApplicationInstance {
             get {

@@ -12,9 +12,10 @@ namespace ASP {
     using System.Web.Security;
     using System.Web.UI;
     using System.Web.WebPages;
-    using HC.Web.Common;
-    using HC.Web.Models.Virtualization;
+    using BRARENEX.Web.Common;
+    using BRARENEX.Web.Models.Virtualization;
     
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Vm/VmRamUsageReport.cshtml")]
     public class _Page_Views_Vm_VmRamUsageReport_cshtml : System.Web.Mvc.WebViewPage<dynamic> {
         public _Page_Views_Vm_VmRamUsageReport_cshtml() {
         }
@@ -56,7 +57,7 @@ WriteLiteral("\r\n\r\n\r\n\r\n\r\n");
 
             WriteLiteral(">\r\n        <h2>");
 
-            Write(HC.Web.Common.Localizer.T(Html, "vm-dashboard", "RamUsageReport"));
+            Write(BRARENEX.Web.Common.Localizer.T(Html, "vm-dashboard", "RamUsageReport"));
 
             WriteLiteral("</h2>\r\n        <div");
 

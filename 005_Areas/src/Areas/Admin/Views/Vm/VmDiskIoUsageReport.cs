@@ -9,29 +9,11 @@ namespace ASP {
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using HC.Web;
-    using HC.Web.Common;
-    using HC.Web.Models;
-    using HC.Web.Models.Application;
-    using HC.Web.Models.Configuration;
-    using HC.Web.Models.Customers;
-    using HC.Web.Models.HC;
-    using HC.Web.Models.Kiosks;
-    using HC.Web.Models.Menu;
-    using HC.Web.Models.Messages;
-    using HC.Web.Models.Payment;
-    using HC.Web.Models.Products;
-    using HC.Web.Models.Resource;
-    using HC.Web.Models.Role;
-    using HC.Web.Models.Settings;
-    using HC.Web.Models.Shared;
-    using HC.Web.Models.Store;
-    using HC.Web.Models.Virtualization;
-    using HC.Web.Models.Widgets;
-    using HC.Web.Models.WorkFlows;
-    using HC.Web.Security.Configuration;
-    using HC.Web.Service.Configuration;
-    using HC.Web.Service.Pdf;
+    using BRARENEX.Web;
+    using BRARENEX.Web.Common;
+    using BRARENEX.Web.Models;
+    using BRARENEX.Web.Models.Shared;
+    using BRARENEX.Web.Models.Virtualization;
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "2.0.0.0")]

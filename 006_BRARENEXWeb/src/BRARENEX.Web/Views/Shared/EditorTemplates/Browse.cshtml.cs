@@ -16,6 +16,7 @@ namespace ASP
     using BRARENEX.Web.Common;
     using BRARENEX.Web.Models.Shared;
     
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Shared/EditorTemplates/Browse.cshtml")]
     public class _Page_Views_Shared_EditorTemplates_Browse_cshtml : System.Web.Mvc.WebViewPage<string>
     {
         public _Page_Views_Shared_EditorTemplates_Browse_cshtml()

@@ -11,14 +11,12 @@ namespace ASP
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
-    using HC.Patching.Models;
-    using HC.UserManagement.Models;
-    using HC.Web.Common;
-    using HC.Web.Models.ServerRoles;
-    using HC.Web.Models.Servers;
-    using HC.Web.Models.Shared;
+    using BRARENEX.Web.Common;
+    using BRARENEX.Web.Models.Servers;
+    using BRARENEX.Web.Models.Shared;
     
-    public class _Page_Views_Servers_AddServer_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Servers.ServerModel>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Servers/AddServer.cshtml")]
+    public class _Page_Views_Servers_AddServer_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Servers.ServerModel>
     {
         public _Page_Views_Servers_AddServer_cshtml()
         {

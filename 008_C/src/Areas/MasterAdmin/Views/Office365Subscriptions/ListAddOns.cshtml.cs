@@ -6,12 +6,13 @@ namespace ASP
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.Mvc.Html;
-    using HC.Web.Common;
-    using HC.Web.Models.Shared;
+    using BRARENEX.Web.Common;
+    using BRARENEX.Web.Models.Shared;
 
-    public class _Page_Views_Office365Subscriptions_ListAddOns_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Office365.SubscriptionsModel>
+    [System.Web.WebPages.PageVirtualPathAttribute("~/Areas/MasterAdmin/Views/Office365Subscriptions/ListAddOns.cshtml")]
+    public class _Page_Areas_MasterAdmin_Views_Office365Subscriptions_ListAddOns_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Office365.SubscriptionsModel>
     {
-        public _Page_Views_Office365Subscriptions_ListAddOns_cshtml()
+        public _Page_Areas_MasterAdmin_Views_Office365Subscriptions_ListAddOns_cshtml()
         {
         }
         protected global_asax ApplicationInstance
@@ -37,7 +38,7 @@ namespace ASP
                 gridType = (Model.CurrentPage > 1) ? "GridRows" : "Grid";
             }
 
-            System.Collections.Generic.List<HC.Web.Models.Shared.ButtonModel> Buttons = new List<ButtonModel>();
+            System.Collections.Generic.List<BRARENEX.Web.Models.Shared.ButtonModel> Buttons = new List<ButtonModel>();
             
             ButtonModel btnEdit = new ButtonModel();
             btnEdit.Name = "btnEdit";
@@ -56,20 +57,20 @@ namespace ASP
 
             WriteLiteral("\r\n\r\n\r\n");
 
-            Write(Html.Partial(gridType, new HC.Web.Models.Shared.GridModel() { 
-                            Columns = new List<HC.Web.Models.Shared.GridColumns>
+            Write(Html.Partial(gridType, new BRARENEX.Web.Models.Shared.GridModel() { 
+                            Columns = new List<BRARENEX.Web.Models.Shared.GridColumns>
                             {
-                                new HC.Web.Models.Shared.GridColumns() { IsPrimary = true, ColName = "O365SubscriptionId", DataCols = "O365SubscriptionId,OrganizationId,IsActive"},
-                                new HC.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "office365purchaseaddons", "AddOnName"), ColName = "ResourceName"},
-                                new HC.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "Quantity"), ColName = "Quantity"},
-                                new HC.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "Status"), ColName = "ActivationStatus", ColumnType = HC.Web.Models.Shared.ColumnTypes.Dynamic},
-                                new HC.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "DateAdded"), ColName = "DateAdded", ColClass = HC.Web.Common.Enums.ScreenResolution.Medium},
-                                new HC.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "PurchaseDate"), ColName = "PurchaseDate", ColClass = HC.Web.Common.Enums.ScreenResolution.Medium}
+                                new BRARENEX.Web.Models.Shared.GridColumns() { IsPrimary = true, ColName = "O365SubscriptionId", DataCols = "O365SubscriptionId,OrganizationId,IsActive"},
+                                new BRARENEX.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "office365purchaseaddons", "AddOnName"), ColName = "ResourceName"},
+                                new BRARENEX.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "Quantity"), ColName = "Quantity"},
+                                new BRARENEX.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "Status"), ColName = "ActivationStatus", ColumnType = BRARENEX.Web.Models.Shared.ColumnTypes.Dynamic},
+                                new BRARENEX.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "DateAdded"), ColName = "DateAdded", ColClass = BRARENEX.Web.Common.Enums.ScreenResolution.Medium},
+                                new BRARENEX.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "PurchaseDate"), ColName = "PurchaseDate", ColClass = BRARENEX.Web.Common.Enums.ScreenResolution.Medium}
                             },
                             Data = new List<object>(Model.Subscriptions),
                             PostbackUrl = Url.Action("ListAddOns", "Office365Subscriptions", new { @OrganizationId = ViewBag.OrganizationId, @SubscriptionId = ViewBag.SubscriptionId }),
                             NoRecordMessage = Localizer.T(Html, "office365purchaseaddons", "NoRecordFound"),
-                            Pages = new HC.Web.Models.Shared.GridPages()
+                            Pages = new BRARENEX.Web.Models.Shared.GridPages()
                             {
                                 TotalRecords = Model.TotalRecords,
                                 CurPage = Model.CurrentPage,

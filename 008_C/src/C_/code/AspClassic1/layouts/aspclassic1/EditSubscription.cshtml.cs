@@ -12,8 +12,6 @@ namespace ASP
     using System.Web.WebPages;
     using System.Linq.Expressions;
     using System.Web.Configuration;
-    using Microsoft.Web.Mvc;
-    using BRARENEX.Web.Common.Html;
     using BRARENEX.Web.Models.Shared;
     using System.Data.SqlClient;
     
@@ -40,7 +38,6 @@ namespace ASP
     #line hidden
     
     #line 6 "..\..\Views\Office365Subscriptions\EditSubscription.cshtml"
-    using BRARENEX.Users.Common;
     
     #line default
     #line hidden
@@ -52,20 +49,13 @@ namespace ASP
     #line hidden
     
     #line 7 "..\..\Views\Office365Subscriptions\EditSubscription.cshtml"
-    using BRARENEX.Web.Models.Users;
     
     #line default
     #line hidden
     
     using BRARENEX.Web.Common;
-    using BRARENEX.Web.Models.Employees;
-    using BRARENEX.Web.Models.Projects;
     using BRARENEX.Web.Models.Shared;
-    using BRARENEX.Web.Models.Users;
-    using BRARENEX.Web.Models.AppUsers;
-    using BRARENEX.Model;
     using BRARENEX.Web.Controllers;
-    using BRARENEX.Users.Common;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Mvc", "4.0.0.1")]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/Office365Subscriptions/EditSubscription.cshtml")]

@@ -16,8 +16,6 @@ namespace ASP
     using System.Web.WebPages;
     using System.Linq.Expressions;
     using System.Web.Configuration;
-    using Microsoft.Web.Mvc;
-    using BRARENEX.Web.Common.Html;
     using BRARENEX.Web.Models.Shared;
     using System.Data.SqlClient;
     
@@ -38,7 +36,6 @@ namespace ASP
     #line hidden
     
     #line 4 "..\..\Views\Office365Subscriptions\GetSubscriptionAvailableUpgrades.cshtml"
-    using BRARENEX.Web.Common.Html;
     
     #line default
     #line hidden
@@ -57,7 +54,6 @@ namespace ASP
     
     using BRARENEX.Web.Common;
     using BRARENEX.Web.Models.Shared;
-    using BRARENEX.Model;
     using BRARENEX.Web.Controllers;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Mvc", "4.0.0.1")]

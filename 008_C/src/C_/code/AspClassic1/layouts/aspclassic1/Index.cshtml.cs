@@ -13,8 +13,6 @@ namespace ASP
     using System.Web.WebPages;
     using System.Linq.Expressions;
     using System.Web.Configuration;
-    using Microsoft.Web.Mvc;
-    using BRARENEX.Web.Common.Html;
     using BRARENEX.Web.Models.Shared;
     using System.Data.SqlClient;
     
@@ -25,19 +23,16 @@ namespace ASP
     #line hidden
     
     #line 7 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Core.Enums;
     
     #line default
     #line hidden
     
     #line 8 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Core.Helpers;
     
     #line default
     #line hidden
     
     #line 9 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Core.IO;
     
     #line default
     #line hidden
@@ -48,7 +43,6 @@ namespace ASP
     #line hidden
     
     #line 10 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Model;
     
     #line default
     #line hidden
@@ -71,7 +65,6 @@ namespace ASP
     #line hidden
     
     #line 12 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Web.Common.Html;
     
     #line default
     #line hidden
@@ -83,7 +76,6 @@ namespace ASP
     #line hidden
     
     #line 13 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Users.Common;
     
     #line default
     #line hidden
@@ -95,7 +87,6 @@ namespace ASP
     #line hidden
     
     #line 15 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Web.Models.Users;
     
     #line default
     #line hidden

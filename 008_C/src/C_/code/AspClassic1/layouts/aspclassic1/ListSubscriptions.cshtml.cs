@@ -32,19 +32,16 @@ namespace ASP
     #line hidden
     
     #line 5 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using BRARENEX.Core.Helpers;
     
     #line default
     #line hidden
     
     #line 8 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using BRARENEX.Core.IO;
     
     #line default
     #line hidden
     
     #line 9 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using BRARENEX.Model;
     
     #line default
     #line hidden
@@ -72,7 +69,6 @@ namespace ASP
     #line hidden
     
     #line 11 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using BRARENEX.Web.Common.Html;
     
     #line default
     #line hidden
@@ -84,13 +80,11 @@ namespace ASP
     #line hidden
     
     #line 12 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using Microsoft.Web.Mvc;
     
     #line default
     #line hidden
     
     #line 14 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using BRARENEX.Core.Enums;
     
     #line default
     #line hidden
@@ -102,7 +96,6 @@ namespace ASP
     #line hidden
     
     #line 15 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using BRARENEX.Web.Common.Facade;
     
     #line default
     #line hidden

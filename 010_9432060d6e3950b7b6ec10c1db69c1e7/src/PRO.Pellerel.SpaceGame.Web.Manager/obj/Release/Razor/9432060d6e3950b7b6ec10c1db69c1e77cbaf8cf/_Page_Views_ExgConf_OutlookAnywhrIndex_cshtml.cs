@@ -4,7 +4,8 @@ using System;
 using System.Linq;
 using System.Web.Mvc.Html;
 
-public class _Page_Views_ExgConf_OutlookAnywhrIndex_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Shared.TemplateModel>
+[System.Web.WebPages.PageVirtualPathAttribute("~/Views/ExgConf/OutlookAnywhrIndex.cshtml")]
+public class _Page_Views_ExgConf_OutlookAnywhrIndex_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Shared.TemplateModel>
 {
     public _Page_Views_ExgConf_OutlookAnywhrIndex_cshtml()
     {
@@ -18,13 +19,13 @@ public class _Page_Views_ExgConf_OutlookAnywhrIndex_cshtml : System.Web.Mvc.WebV
     }
     public override void Execute()
     {
-        Model.Title = HC.Web.Common.Localizer.T(Html, "outlook-anywhere", "TH-OutlookAnywhr");
+        Model.Title = BRARENEX.Web.Common.Localizer.T(Html, "outlook-anywhere", "TH-OutlookAnywhr");
         Model.BredCrums = new System.Collections.Generic.List<string> {
-    HC.Web.Common.Localizer.T(Html, "outlook-anywhere", "QuickLink-ExchangeConf"),
-    HC.Web.Common.Localizer.T(Html, "outlook-anywhere", "QuickLink-OutlookAnywhr")};
+    BRARENEX.Web.Common.Localizer.T(Html, "outlook-anywhere", "QuickLink-ExchangeConf"),
+    BRARENEX.Web.Common.Localizer.T(Html, "outlook-anywhere", "QuickLink-OutlookAnywhr")};
         Model.Buttons = null;
 
-        var allExgServers = (System.Collections.Generic.List<HC.Web.Models.Shared.AyncComboboxDataOptionModel>)ViewBag.ExchangeServers;
+        var allExgServers = (System.Collections.Generic.List<BRARENEX.Web.Models.Shared.AyncComboboxDataOptionModel>)ViewBag.ExchangeServers;
         var selectedItem = "0";
         if (allExgServers != null && allExgServers.FirstOrDefault() != null)
         {
@@ -53,7 +54,7 @@ public class _Page_Views_ExgConf_OutlookAnywhrIndex_cshtml : System.Web.Mvc.WebV
 
             WriteLiteral(">");
 
-            Write(HC.Web.Common.Localizer.T(Html, "outlook-anywhere", "SelServer"));
+            Write(BRARENEX.Web.Common.Localizer.T(Html, "outlook-anywhere", "SelServer"));
 
             WriteLiteral("</label>\r\n                </td>\r\n                <td>\r\n                    <select");
 
@@ -85,7 +86,7 @@ public class _Page_Views_ExgConf_OutlookAnywhrIndex_cshtml : System.Web.Mvc.WebV
 
                 WriteLiteral(">");
 
-                Write(HC.Web.Common.Localizer.T(Html, "outlook-anywhere", "NoServerFound"));
+                Write(BRARENEX.Web.Common.Localizer.T(Html, "outlook-anywhere", "NoServerFound"));
 
                 WriteLiteral("</option>\r\n");
 

@@ -1,0 +1,16 @@
+using System.Web.Mvc;
+using BRARENEX.Core.DBAccess;
+using BRARENEX.Web.Models.Shared;
+
+namespace BRARENEX.Web.Controllers
+{
+    public class ScriptsController : BaseController
+    {
+        /// <summary>The client script block: base URL, client messages, password rules, theme images.</summary>
+        public ActionResult Main()
+        {
+            ViewBag.PassWordComplexity = DBOperations.GetValue<PasswordComplexityModel>("PasswordComplexity") ?? new PasswordComplexityModel();
+            return PartialView("Main.js");
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Web;
+using System.Web.Hosting;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace BRARENEX.Core.DBAccess
+{
+    /// <summary>The panel's database: one JSON file (appSettings "DataFile", or the BRARENEX_DATA environment variable), a section per table.</summary>
+    public static class DBOperations
+    {
+        private static readonly object Sync = new object();
+
+        public static string DataFile
+        {
+            get
+            {
+                var path = System.Environment.GetEnvironmentVariable("BRARENEX_DATA");
+                return string.IsNullOrEmpty(path) ? HostingEnvironment.MapPath(ConfigurationManager.AppSettings["DataFile"]) : path;
+            }
+        }
+
+        public static List<T> Get<T>(string table)
+        {
+            lock (Sync)
+            {
+                var rows = Read()[table];
+                return rows == null ? new List<T>() : rows.ToObject<List<T>>();
+            }
+        }
+
+        public static T GetValue<T>(string name)
+        {
+            lock (Sync)
+            {
+                var value = Read()[name];
+                return value == null ? default(T) : value.ToObject<T>();
+            }
+        }
+
+        public static void Save(string table, object rows)
+        {
+            lock (Sync)
+            {
+                var db = Read();
+                db[table] = JToken.FromObject(rows);
+                File.WriteAllText(DataFile, db.ToString(Formatting.Indented));
+            }
+        }
+
+        /// <summary>Keeps the current customer's id (the "clid" query value or session entry) in a cookie for the pages that follow.</summary>
+        public static void AddClidIntoCookies()
+        {
+            var context = HttpContext.Current;
+            var clid = context.Request.QueryString["clid"] ?? System.Convert.ToString(context.Session?["Clid"]);
+            if (!string.IsNullOrEmpty(clid))
+                context.Response.Cookies.Add(new HttpCookie("clid", clid));
+        }
+
+        private static JObject Read()
+        {
+            return JObject.Parse(File.ReadAllText(DataFile));
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace BRARENEX.Web.Models.Shared
+{
+    public class ConfigurationItemsModel : TemplateModel
+    {
+        public List<ConfigurationItemModel> ConfigurationItems { get; set; } = new List<ConfigurationItemModel>();
+    }
+
+    /// <summary>One setting of the panel: its name, label, input type and value.</summary>
+    public class ConfigurationItemModel
+    {
+        public string Name { get; set; }
+        public string Label { get; set; }
+        public string Type { get; set; }
+        public string Value { get; set; }
+    }
+}

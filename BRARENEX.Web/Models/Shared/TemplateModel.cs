@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace BRARENEX.Web.Models.Shared
+{
+    /// <summary>The base of the page models: what the layout shows above the page.</summary>
+    public class TemplateModel
+    {
+        public string Title { get; set; }
+        public List<string> BredCrums { get; set; }
+        public List<ButtonModel> Buttons { get; set; }
+    }
+
+    public class AyncComboboxDataOptionModel
+    {
+        public string Value { get; set; }
+        public string DisplayName { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System.ComponentModel.DataAnnotations;
+using BRARENEX.Web.Models.Shared;
+
+namespace BRARENEX.Web.Models.Website
+{
+    /// <summary>A website's cron job: the script to run, who is told, and when (minute, hour, day, month, week day).</summary>
+    public class CronJobModel : TemplateModel
+    {
+        public int CronJobId { get; set; }
+        public int WebsiteId { get; set; }
+        [Required(ErrorMessage = "Script to run is required.")]
+        public string CJCommand { get; set; }
+        [Required(ErrorMessage = "E-mail address is required.")]
+        [EmailAddress(ErrorMessage = "E-mail address is not valid.")]
+        public string EmailAddress { get; set; }
+        public string CJMinute { get; set; } = "*";
+        public string CJHour { get; set; } = "*";
+        public string CJDay { get; set; } = "*";
+        public string CJMonth { get; set; } = "*";
+        public string CJWeekDay { get; set; } = "*";
+    }
+
+    /// <summary>Where the WebsiteBrowse editor looks for the website's files.</summary>
+    public class WebsiteFilesSearchModel
+    {
+        public string BasePath { get; set; }
+        public int WebsiteId { get; set; }
+        public bool SkipFiles { get; set; }
+        public string ServerType { get; set; }
+        public string WebsiteName { get; set; }
+    }
+}
