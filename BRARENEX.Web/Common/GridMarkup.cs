@@ -1,0 +1,60 @@
+using System;
+using System.Globalization;
+using System.Text.RegularExpressions;
+using System.Web;
+using BRARENEX.Web.Common.Enums;
+using BRARENEX.Web.Models.Shared;
+
+namespace BRARENEX.Web.Common
+{
+    /// <summary>What the Grid, GridRows, GridColumns and Pagination partials share: cell text, column classes, page links.</summary>
+    public static class GridMarkup
+    {
+        /// <summary>Bootstrap 3 classes hiding a column below the screen size it asks for.</summary>
+        public static string ColClass(ScreenResolution resolution)
+        {
+            switch (resolution)
+            {
+                case ScreenResolution.Small: return "hidden-xs";
+                case ScreenResolution.Medium: return "hidden-xs hidden-sm";
+                case ScreenResolution.Large: return "hidden-xs hidden-sm hidden-md";
+                default: return null;
+            }
+        }
+
+        /// <summary>A row value as text: dates as the views show them, booleans as the browser script reads them.</summary>
+        public static string Text(object value)
+        {
+            if (value is DateTime date)
+                return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            if (value is bool flag)
+                return flag ? "true" : "false";
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        public static IHtmlString Cell(GridColumns column, object row)
+        {
+            var text = Text(GridExpression.Value(row, column.ColName));
+            switch (column.ColumnType)
+            {
+                case ColumnTypes.Html:
+                case ColumnTypes.Dynamic:
+                    return new HtmlString(text);
+                case ColumnTypes.Status:
+                    return new HtmlString("<span class=\"label label-default status-" + HttpUtility.HtmlAttributeEncode((text ?? "").ToLowerInvariant().Replace(' ', '-')) + "\">" + HttpUtility.HtmlEncode(text) + "</span>");
+                default:
+                    return new HtmlString(HttpUtility.HtmlEncode(text));
+            }
+        }
+
+        /// <summary>The list's URL asking for one page (and sort field and order), whatever page it asked for before.</summary>
+        public static string PageUrl(string url, int page, string sortBy, string sortOrder)
+        {
+            url = Regex.Replace(url ?? "", "(?<=[?&])(CurrentPage|SortBy|SortOrder)=[^&]*(&|$)", "", RegexOptions.IgnoreCase).TrimEnd('&', '?');
+            url += (url.Contains("?") ? "&" : "?") + "CurrentPage=" + page;
+            if (!string.IsNullOrEmpty(sortBy))
+                url += "&SortBy=" + HttpUtility.UrlEncode(sortBy) + "&SortOrder=" + HttpUtility.UrlEncode(sortOrder ?? "asc");
+            return url;
+        }
+    }
+}
