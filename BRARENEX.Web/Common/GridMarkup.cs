@@ -47,11 +47,11 @@ namespace BRARENEX.Web.Common
             }
         }
 
-        /// <summary>The list's URL asking for one page (and sort field and order), whatever page it asked for before.</summary>
-        public static string PageUrl(string url, int page, string sortBy, string sortOrder)
+        /// <summary>The list's URL asking for one page of pageSize rows (and sort field and order), whatever page it asked for before.</summary>
+        public static string PageUrl(string url, int page, int pageSize, string sortBy, string sortOrder)
         {
-            url = Regex.Replace(url ?? "", "(?<=[?&])(CurrentPage|SortBy|SortOrder)=[^&]*(&|$)", "", RegexOptions.IgnoreCase).TrimEnd('&', '?');
-            url += (url.Contains("?") ? "&" : "?") + "CurrentPage=" + page;
+            url = Regex.Replace(url ?? "", "(?<=[?&])(CurrentPage|PageSize|SortBy|SortOrder)=[^&]*(&|$)", "", RegexOptions.IgnoreCase).TrimEnd('&', '?');
+            url += (url.Contains("?") ? "&" : "?") + "CurrentPage=" + page + "&PageSize=" + pageSize;
             if (!string.IsNullOrEmpty(sortBy))
                 url += "&SortBy=" + HttpUtility.UrlEncode(sortBy) + "&SortOrder=" + HttpUtility.UrlEncode(sortOrder ?? "asc");
             return url;

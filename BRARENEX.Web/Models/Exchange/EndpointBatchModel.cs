@@ -1,0 +1,18 @@
+using System;
+
+namespace BRARENEX.Web.Models.Exchange
+{
+    /// <summary>A migration batch of an Exchange hybrid endpoint (data "ExchangeHybridBatches").</summary>
+    public class EndpointBatchModel
+    {
+        public int BatchId { get; set; }
+        public int OrganizationId { get; set; }
+        public int O365OrganizationId { get; set; }
+        public string EndpointName { get; set; }
+        public string BatchName { get; set; }
+        public string Status { get; set; }
+        public int TotalMailboxes { get; set; }
+        public int SyncedMailboxes { get; set; }
+        public DateTime CreatedDate { get; set; }
+    }
+}
