@@ -13,12 +13,14 @@ namespace BRARENEX.Web.Controllers
             return JavaScript(ResultScript(success, message, closeDialog, hideMsg));
         }
 
-        /// <summary>Shows a message as success (1) or failure (0), then closes the dialog or hides the message when asked.</summary>
+        /// <summary>Shows a message as success (1) or failure (0); closes the dialog when asked, and hides the message after a few seconds when asked.</summary>
         public static string ResultScript(bool success, string message, bool closeDialog, bool hideMsg)
         {
             var script = "Layout.ShowMainStatusMsg(" + (success ? 1 : 0) + ", " + HttpUtility.JavaScriptStringEncode(message, true) + ");";
             if (closeDialog)
                 script += " Layout.CloseModelDialog();";
+            if (hideMsg)
+                script += " setTimeout(function () { $('#MainStatusMsg').addClass('hide'); }, 5000);";
             return script;
         }
     }

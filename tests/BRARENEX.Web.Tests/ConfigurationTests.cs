@@ -89,6 +89,7 @@ namespace BRARENEX.Web.Tests
 
             Assert.Contains("Layout.ShowMainStatusMsg(0, \"The domain controller cannot be reached.\");", script);
             Assert.Contains("Layout.CloseModelDialog();", script);
+            Assert.Contains("$('#MainStatusMsg').addClass('hide')", script);
         }
 
         [Fact]
