@@ -20,9 +20,9 @@ namespace BRARENEX.Web.Controllers
             ViewData["websiteName"] = website.WebsiteName;
             ViewData["preSysUser"] = website.PreSysUser;
             ViewData["serverType"] = website.ServerType;
-            var model = new VirtualDirectoriesModel();
+            var model = new VirtualDirectoriesModel { Title = Label("Quick-Link1-VDManage") + " - " + website.WebsiteName };
             model.VirtualDirectories.AddRange(DBOperations.Get<VirtualDirectoryModel>("VirtualDirectories").Where(d => d.WebsiteId == websiteId));
-            return PartialView(model);
+            return View(model);
         }
 
         /// <summary>Protects a virtual directory with a new system user (the website's prefix + sysUserName).</summary>

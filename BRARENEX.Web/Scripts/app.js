@@ -206,6 +206,9 @@
             window[name] = function () { };
         });
 
+    // The panel's popovers carry its own forms (VirtualDirectories), which Bootstrap 3.4's sanitizer would strip.
+    $.fn.popover.Constructor.DEFAULTS.sanitize = false;
+
     $(function () {
         bindGrid($(document.body));
     });

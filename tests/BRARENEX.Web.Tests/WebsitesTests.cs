@@ -39,6 +39,7 @@ namespace BRARENEX.Web.Tests
         public async Task VirtualDirectoriesListPathsPoolsOnWindowsLocksAndEmptyWebsite()
         {
             var windows = await panel.Get("Websites/VirtualDirectories?websiteId=1");
+            Assert.Contains("<h2>Virtual Directories - contoso-win.com</h2>", windows);
             Assert.Contains("<th>Application Pool</th>", windows);
             Assert.Contains("shop_pool", windows);
             Assert.Contains("C:\\HostingSpaces\\contoso-win.com\\wwwroot\\shop", windows);

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
+using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Models.Website
 {
     /// <summary>A website's virtual directories, as the VirtualDirectories list shows them.</summary>
-    public class VirtualDirectoriesModel
+    public class VirtualDirectoriesModel : TemplateModel
     {
         public List<VirtualDirectoryModel> VirtualDirectories { get; set; } = new List<VirtualDirectoryModel>();
     }
