@@ -1,10 +1,10 @@
 using BRARENEX.Web.Common.Constants;
 
-namespace BRARENEX.Stubs
+namespace BRARENEX.Web.Stubs
 {
     /// <summary>
     /// Stands in for the maker's licence server, which activates licence keys (License/SetLicenseKey). The panel reaches
-    /// it at the appSettings "LicenseServerAddress"; it answers only there when that is an address of this machine (any
+    /// it at the appSettings "LicenseServer.Address"; it answers only there when that is an address of this machine (any
     /// other address is unreachable, and nothing is sent to it). It ALWAYS refuses: it knows no key, so no key is
     /// ever activated.
     /// </summary>

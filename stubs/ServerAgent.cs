@@ -3,12 +3,12 @@ using System.Configuration;
 using BRARENEX.Web.Common.Constants;
 using BRARENEX.Web.Models.Servers;
 
-namespace BRARENEX.Stubs
+namespace BRARENEX.Web.Stubs
 {
     /// <summary>
     /// Stands in for the agent that runs on each managed server (Servers/GetServerInfo asks it for the server's name and
     /// build). It answers only for an address of this machine, and only to the user and password of the appSettings
-    /// "ServerAgentUserName" and "ServerAgentPassword": with this machine's name and the panel's build number. Any
+    /// "ServerAgent.User" and "ServerAgent.Password": with this machine's name and the panel's build number. Any
     /// other address is unreachable (nothing is sent to it); other credentials are refused.
     /// </summary>
     public static class ServerAgent
@@ -17,7 +17,7 @@ namespace BRARENEX.Stubs
         {
             if (!ThisMachine.Owns(serverIp))
                 return new ServerInfoModel { ErrorCode = ServerErrorCodes.ServerUnreachable };
-            if (userName != ConfigurationManager.AppSettings["ServerAgentUserName"] || password != ConfigurationManager.AppSettings["ServerAgentPassword"])
+            if (userName != ConfigurationManager.AppSettings["ServerAgent.User"] || password != ConfigurationManager.AppSettings["ServerAgent.Password"])
                 return new ServerInfoModel { ErrorCode = ServerErrorCodes.InvalidCredentials };
             return new ServerInfoModel
             {

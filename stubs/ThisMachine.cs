@@ -2,7 +2,7 @@ using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 
-namespace BRARENEX.Stubs
+namespace BRARENEX.Web.Stubs
 {
     /// <summary>Tells whether an address is one of this machine's own (loopback or an address of one of its interfaces). The stand-ins answer only for these and send nothing anywhere.</summary>
     public static class ThisMachine

@@ -7,7 +7,7 @@ namespace BRARENEX.Web.Common.Constants
         public const string HCDateTime = "dd MMM yyyy HH:mm";
     }
 
-    /// <summary>The error codes of adding a server (agent answers and form refusals); each is a label of the "error-codes" page.</summary>
+    /// <summary>The error codes of adding a server (agent answers and form refusals); each is a label of the "result-messages" page (ServerRoles/RenderResultMessage).</summary>
     public static class ServerErrorCodes
     {
         public const string ServerUnreachable = "ServerUnreachable";

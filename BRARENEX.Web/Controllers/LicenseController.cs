@@ -3,7 +3,7 @@ using System.Configuration;
 using System.Linq;
 using System.Web.Mvc;
 using BRARENEX.Core.DBAccess;
-using BRARENEX.Stubs;
+using BRARENEX.Web.Stubs;
 using BRARENEX.Web.Common;
 using BRARENEX.Web.Common.Constants;
 using BRARENEX.Web.Models.License;
@@ -27,7 +27,7 @@ namespace BRARENEX.Web.Controllers
         {
             var error = string.IsNullOrWhiteSpace(licenseKey)
                 ? LicenseErrorCodes.LicenseKeyRequired
-                : LicenseServer.Activate(ConfigurationManager.AppSettings["LicenseServerAddress"], licenseKey.Trim());
+                : LicenseServer.Activate(ConfigurationManager.AppSettings["LicenseServer.Address"], licenseKey.Trim());
             ModelState.AddModelError("LicenseKey", Localizer.T(null, "licenseManager", error));
             return PartialView(Prepare(serverId, false));
         }

@@ -2,7 +2,8 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using BRARENEX.Core.DBAccess;
-using BRARENEX.Stubs;
+using BRARENEX.Web.Stubs;
+using BRARENEX.Web.Common;
 using BRARENEX.Web.Common.Constants;
 using BRARENEX.Web.Models.Servers;
 using Newtonsoft.Json.Linq;
@@ -28,7 +29,7 @@ namespace BRARENEX.Web.Controllers
             return Json(ServerAgent.GetServerInfo(serverIp, userName, userPassword));
         }
 
-        /// <summary>Stores the server with its chosen roles; answers the result message's script.</summary>
+        /// <summary>Stores the server with its chosen roles; answers the script that shows the result (as ServerRoles/RenderResultMessage does).</summary>
         [HttpPost]
         public ActionResult AddServer(ServerModel model)
         {
@@ -52,8 +53,8 @@ namespace BRARENEX.Web.Controllers
                 }));
                 DBOperations.Save("Servers", rows);
             }
-            return RedirectToAction("RenderResultMessage", "ServerRoles",
-                new { success = error == null, errorCode = error ?? ServerErrorCodes.ServerAdded, closeDialog = error == null, hideMsg = false });
+            var message = Localizer.T(null, "result-messages", error ?? ServerErrorCodes.ServerAdded);
+            return JavaScript(ServerRolesController.ResultScript(error == null, message, error == null, false));
         }
 
         private static string Validate(ServerModel model)

@@ -33,16 +33,17 @@ namespace BRARENEX.Web.Tests
         {
             var response = await panel.Client.PostAsync("Servers/GetServerInfo", new System.Net.Http.FormUrlEncodedContent(new Dictionary<string, string>
             {
-                ["serverIp"] = serverIp, ["platform"] = "Windows", ["userName"] = Setting("ServerAgentUserName"), ["userPassword"] = password
+                ["serverIp"] = serverIp, ["platform"] = "Windows", ["userName"] = Setting("ServerAgent.User"), ["userPassword"] = password
             }));
             return JsonNode.Parse(await response.Content.ReadAsStringAsync());
         }
 
-        private async Task<(HttpStatusCode Status, string Location)> Add(params (string Name, string Value)[] fields)
+        /// <summary>Posts the Add server form; answers the script it sends back.</summary>
+        private async Task<string> Add(params (string Name, string Value)[] fields)
         {
-            var response = await panel.Client.PostAsync("Servers/AddServer",
-                new System.Net.Http.FormUrlEncodedContent(fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value))));
-            return (response.StatusCode, response.Headers.Location?.ToString());
+            var (status, script) = await panel.Post("Servers/AddServer", fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
+            Assert.Equal(HttpStatusCode.OK, status);
+            return script;
         }
 
         private JsonArray Servers()
@@ -69,7 +70,7 @@ namespace BRARENEX.Web.Tests
         [Fact]
         public async Task ConnectAnswersThisMachinesNameAndThePanelsBuild()
         {
-            var info = await Connect("127.0.0.1", Setting("ServerAgentPassword"));
+            var info = await Connect("127.0.0.1", Setting("ServerAgent.Password"));
             Assert.Equal(System.Environment.MachineName, (string)info["MachineName"]);
             Assert.Matches(@"^\d+\.\d+\.\d+\.\d+$", (string)info["BuildNo"]);
             Assert.Equal("", (string)info["ErrorCode"]);
@@ -79,7 +80,7 @@ namespace BRARENEX.Web.Tests
         [Fact]
         public async Task ConnectRefusesAnotherMachineAndWrongPassword()
         {
-            var unreachable = await Connect("192.0.2.10", Setting("ServerAgentPassword"));
+            var unreachable = await Connect("192.0.2.10", Setting("ServerAgent.Password"));
             Assert.Equal("ServerUnreachable", (string)unreachable["ErrorCode"]);
             Assert.Null((string)unreachable["MachineName"]);
 
@@ -107,8 +108,7 @@ namespace BRARENEX.Web.Tests
                 ("OnPremises", "True"), ("ServerIp", "127.0.0.1"), ("UserName", "agent"), ("UserPassword", "secret"),
                 ("BuildNumber", "1.0.0.0"), ("IsPrimary", "true"), ("Roles", "1"), ("Roles", "2"));
 
-            Assert.Equal(HttpStatusCode.Redirect, result.Status);
-            Assert.Contains("ServerRoles/RenderResultMessage?success=True&errorCode=ServerAdded&closeDialog=True", result.Location);
+            Assert.Equal("Layout.ShowMainStatusMsg(1, \"The server was added.\"); Layout.CloseModelDialog();", result);
             var stored = Servers().Single(s => (string)s["DisplayName"] == "Mail 07");
             Assert.Equal("127.0.0.1", (string)stored["ServerIp"]);
             Assert.Equal(new[] { 1, 2 }, stored["Roles"].AsArray().Select(r => (int)r));
@@ -121,14 +121,14 @@ namespace BRARENEX.Web.Tests
             var count = Servers().Count;
             var refusals = new[]
             {
-                ("DisplayNameRequired", await Add(("DisplayName", " "), ("Platform", "Office365"))),
-                ("ServerIpRequired", await Add(("DisplayName", "Linux 07"), ("Platform", "Linux"), ("UserName", "root"), ("UserPassword", "x"))),
-                ("CredentialsRequired", await Add(("DisplayName", "Linux 07"), ("Platform", "Linux"), ("ServerIp", "127.0.0.1"), ("UserName", "root"))),
-                ("ServerNameExists", await Add(("DisplayName", "web 01"), ("Platform", "Office365")))
+                ("Please enter the server's display name.", await Add(("DisplayName", " "), ("Platform", "Office365"))),
+                ("Please enter the server's IP address.", await Add(("DisplayName", "Linux 07"), ("Platform", "Linux"), ("UserName", "root"), ("UserPassword", "x"))),
+                ("Please enter the user name and password of the server.", await Add(("DisplayName", "Linux 07"), ("Platform", "Linux"), ("ServerIp", "127.0.0.1"), ("UserName", "root"))),
+                ("A server with this display name already exists.", await Add(("DisplayName", "web 01"), ("Platform", "Office365")))
             };
 
-            foreach (var (code, result) in refusals)
-                Assert.Contains("success=False&errorCode=" + code + "&", result.Location);
+            foreach (var (message, script) in refusals)
+                Assert.Equal("Layout.ShowMainStatusMsg(0, \"" + message.Replace("'", "\\u0027") + "\");", script);
             Assert.Equal(count, Servers().Count);
         }
 
@@ -137,7 +137,7 @@ namespace BRARENEX.Web.Tests
         {
             var result = await Add(("DisplayName", "Tenant 07"), ("Platform", "Office365"), ("RolesType", "Cloud"), ("OnPremises", "False"), ("Roles", "6"));
 
-            Assert.Contains("success=True", result.Location);
+            Assert.StartsWith("Layout.ShowMainStatusMsg(1,", result);
             Assert.Contains(Servers(), s => (string)s["DisplayName"] == "Tenant 07" && (string)s["SystemName"] == "Tenant 07");
         }
     }
