@@ -32,6 +32,7 @@ namespace BRARENEX.Web.Models.Office365
 
     public class UpgradeOfferModel
     {
+        public string FromOfferId { get; set; }
         public string OfferId { get; set; }
         public string OfferName { get; set; }
         public string Description { get; set; }

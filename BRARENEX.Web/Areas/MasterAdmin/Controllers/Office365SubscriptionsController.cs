@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Web.Mvc;
+using BRARENEX.Stubs;
+using BRARENEX.Web.Common;
+using BRARENEX.Web.Controllers;
+using BRARENEX.Web.Models.Office365;
+
+namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
+{
+    /// <summary>A subscription's add-on subscriptions, and the purchase of add-ons through the partner service.</summary>
+    public class Office365SubscriptionsController : BaseController
+    {
+        public ActionResult ListAddOns(int organizationId, int subscriptionId, int page = 1, string sortBy = "ResourceName", string sortOrder = "asc")
+        {
+            if (Office365Data.Subscription(organizationId, subscriptionId) == null)
+                return HttpNotFound();
+            ViewBag.OrganizationId = organizationId;
+            ViewBag.SubscriptionId = subscriptionId;
+            var model = new SubscriptionsModel();
+            model.Subscriptions = model.Page(Office365Data.AddOnSubscriptions(subscriptionId), page, sortBy, sortOrder);
+            return PartialView(model);
+        }
+
+        /// <summary>The purchase form: each add-on offer of the subscription, those already held checked.</summary>
+        public ActionResult PurchaseAddOns(int organizationId, int subscriptionId)
+        {
+            var subscription = Office365Data.Subscription(organizationId, subscriptionId);
+            if (subscription == null)
+                return HttpNotFound();
+            ViewBag.OrganizationId = organizationId;
+            ViewBag.SubscriptionDetails = subscription;
+            ViewBag.O365Customer = Office365Data.CustomerName(organizationId);
+            ViewBag.SubscribedAddOns = new Office365AddOnSubscriptionsModel { Subscriptions = Office365Data.AddOnSubscriptions(subscriptionId) };
+            return PartialView(new Office365OfferAddOnsModel { AddOnOffers = Office365Data.AddOnOffers(subscription) });
+        }
+
+        /// <summary>Orders the chosen offers ("ResourceIds[]", each with its "Qty{offer id}") through the partner service.</summary>
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public ActionResult PurchaseAddOns(int organizationId, int subscriptionId, FormCollection form)
+        {
+            var subscription = Office365Data.Subscription(organizationId, subscriptionId);
+            if (subscription == null)
+                return HttpNotFound();
+            var chosen = form.GetValues("ResourceIds[]") ?? new string[0];
+            if (chosen.Length == 0)
+                return Refuse(Localizer.T(null, "office365purchaseaddons", "NoAddOnChosen"));
+            var offers = Office365Data.AddOnOffers(subscription);
+            var order = new List<AddOnOrderLine>();
+            foreach (var offerId in chosen.Distinct())
+            {
+                var offer = offers.Find(o => o.AddOnOfferId == offerId);
+                if (offer == null)
+                    return Refuse(string.Format(Localizer.T(null, "office365purchaseaddons", "UnknownAddOn"), offerId));
+                int quantity;
+                if (!int.TryParse(form["Qty" + offerId], out quantity) || quantity < offer.MinQuantity)
+                    return Refuse(string.Format(Localizer.T(null, "office365purchaseaddons", "QuantityBelowMinimum"), offer.AddOnOfferName, offer.MinQuantity));
+                order.Add(new AddOnOrderLine { Offer = offer, Quantity = quantity });
+            }
+            try
+            {
+                new PartnerService().PurchaseAddOns(subscription, order);
+            }
+            catch (PartnerServiceException e)
+            {
+                return Refuse(e.Message);
+            }
+            return Content(Localizer.T(null, "office365purchaseaddons", "AddOnsPurchased"));
+        }
+
+        private ActionResult Refuse(string message)
+        {
+            Response.StatusCode = 400;
+            Response.TrySkipIisCustomErrors = true;
+            return Content(message);
+        }
+    }
+}
