@@ -17,12 +17,14 @@ namespace BRARENEX.Web.Controllers
             return View(new TemplateModel { Title = title, BredCrums = new List<string> { title } });
         }
 
-        public ActionResult ListSubscriptions(int organizationId, int page = 1, string sortBy = "ResourceName", string sortOrder = "asc")
+        /// <summary>The organization's subscriptions, one page; only the row O365SubscriptionId when given (refreshRow=true).</summary>
+        public ActionResult ListSubscriptions(int organizationId, int? o365SubscriptionId, int currentPage = 1, string sortBy = "ResourceName", string sortOrder = "asc")
         {
             ViewBag.OrganizationId = organizationId;
             var model = new SubscriptionsModel();
-            var rows = Office365Data.Subscriptions().Where(s => s.OrganizationId == organizationId && s.ParentSubscriptionId == null);
-            model.Subscriptions = model.Page(rows, page, sortBy, sortOrder);
+            var rows = Office365Data.Subscriptions().Where(s => s.OrganizationId == organizationId && s.ParentSubscriptionId == null
+                && (o365SubscriptionId == null || s.O365SubscriptionId == o365SubscriptionId));
+            model.Subscriptions = model.Page(rows, currentPage, sortBy, sortOrder);
             return PartialView(model);
         }
 
@@ -32,27 +34,28 @@ namespace BRARENEX.Web.Controllers
             if (subscription == null)
                 return HttpNotFound();
             Session["OrgName"] = Office365Data.CustomerName(subscription.OrganizationId);
+            subscription.Title = subscription.ResourceName;
             return View(subscription);
         }
 
         /// <summary>The add-on offers of the subscription.</summary>
-        public ActionResult ListAddOns(int organizationId, int subscriptionId, int page = 1, string sortBy = "AddOnOfferName", string sortOrder = "asc")
+        public ActionResult ListAddOns(int organizationId, int subscriptionId, int currentPage = 1, string sortBy = "AddOnOfferName", string sortOrder = "asc")
         {
-            return AddOns(organizationId, subscriptionId, page, sortBy, sortOrder, false);
+            return AddOns(organizationId, subscriptionId, currentPage, sortBy, sortOrder, false);
         }
 
         /// <summary>The add-on offers that the subscription does not hold yet.</summary>
-        public ActionResult PurchaseAddOns(int organizationId, int subscriptionId, int page = 1, string sortBy = "AddOnOfferName", string sortOrder = "asc")
+        public ActionResult PurchaseAddOns(int organizationId, int subscriptionId, int currentPage = 1, string sortBy = "AddOnOfferName", string sortOrder = "asc")
         {
-            return AddOns(organizationId, subscriptionId, page, sortBy, sortOrder, true);
+            return AddOns(organizationId, subscriptionId, currentPage, sortBy, sortOrder, true);
         }
 
-        public ActionResult GetSubscribedAddOns(int organizationId, int subscriptionId, int page = 1, string sortBy = "ResourceName", string sortOrder = "asc")
+        public ActionResult GetSubscribedAddOns(int organizationId, int subscriptionId, int currentPage = 1, string sortBy = "ResourceName", string sortOrder = "asc")
         {
             if (Office365Data.Subscription(organizationId, subscriptionId) == null)
                 return HttpNotFound();
             var model = new SubscribedAddOnsModel { OrganizationId = organizationId, SubscriptionId = subscriptionId };
-            model.Subscriptions = model.Page(Office365Data.AddOnSubscriptions(subscriptionId), page, sortBy, sortOrder);
+            model.Subscriptions = model.Page(Office365Data.AddOnSubscriptions(subscriptionId), currentPage, sortBy, sortOrder);
             return PartialView(model);
         }
 
@@ -65,7 +68,7 @@ namespace BRARENEX.Web.Controllers
             return PartialView(subscription);
         }
 
-        private ActionResult AddOns(int organizationId, int subscriptionId, int page, string sortBy, string sortOrder, bool notHeld)
+        private ActionResult AddOns(int organizationId, int subscriptionId, int currentPage, string sortBy, string sortOrder, bool notHeld)
         {
             var subscription = Office365Data.Subscription(organizationId, subscriptionId);
             if (subscription == null)
@@ -77,7 +80,7 @@ namespace BRARENEX.Web.Controllers
                 offers.RemoveAll(o => held.Contains(o.AddOnOfferId));
             }
             var model = new AddOnsModel { OrganizationId = organizationId, SubscriptionId = subscriptionId };
-            model.AddOns = model.Page(offers, page, sortBy, sortOrder);
+            model.AddOns = model.Page(offers, currentPage, sortBy, sortOrder);
             return PartialView(model);
         }
     }

@@ -11,14 +11,15 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
     /// <summary>A subscription's add-on subscriptions, and the purchase of add-ons through the partner service.</summary>
     public class Office365SubscriptionsController : BaseController
     {
-        public ActionResult ListAddOns(int organizationId, int subscriptionId, int page = 1, string sortBy = "ResourceName", string sortOrder = "asc")
+        /// <summary>The subscription's add-on subscriptions, one page; only the row O365SubscriptionId when given (refreshRow=true).</summary>
+        public ActionResult ListAddOns(int organizationId, int subscriptionId, int? o365SubscriptionId, int currentPage = 1, string sortBy = "ResourceName", string sortOrder = "asc")
         {
             if (Office365Data.Subscription(organizationId, subscriptionId) == null)
                 return HttpNotFound();
             ViewBag.OrganizationId = organizationId;
             ViewBag.SubscriptionId = subscriptionId;
             var model = new SubscriptionsModel();
-            model.Subscriptions = model.Page(Office365Data.AddOnSubscriptions(subscriptionId), page, sortBy, sortOrder);
+            model.Subscriptions = model.Page(Office365Data.AddOnSubscriptions(subscriptionId).Where(s => o365SubscriptionId == null || s.O365SubscriptionId == o365SubscriptionId), currentPage, sortBy, sortOrder);
             return PartialView(model);
         }
 
