@@ -18,13 +18,12 @@ namespace BRARENEX.Web.Controllers
         }
 
         /// <summary>The organization's subscriptions, one page; only the row O365SubscriptionId when given (refreshRow=true).</summary>
-        public ActionResult ListSubscriptions(int organizationId, int? o365SubscriptionId, int currentPage = 1, string sortBy = "ResourceName", string sortOrder = "asc")
+        public ActionResult ListSubscriptions(int organizationId, int? o365SubscriptionId, SubscriptionsModel model)
         {
             ViewBag.OrganizationId = organizationId;
-            var model = new SubscriptionsModel();
             var rows = Office365Data.Subscriptions().Where(s => s.OrganizationId == organizationId && s.ParentSubscriptionId == null
                 && (o365SubscriptionId == null || s.O365SubscriptionId == o365SubscriptionId));
-            model.Subscriptions = model.Page(rows, currentPage, sortBy, sortOrder);
+            model.Subscriptions = Paging.Page(rows, model);
             return PartialView(model);
         }
 
@@ -39,23 +38,22 @@ namespace BRARENEX.Web.Controllers
         }
 
         /// <summary>The add-on offers of the subscription.</summary>
-        public ActionResult ListAddOns(int organizationId, int subscriptionId, int currentPage = 1, string sortBy = "AddOnOfferName", string sortOrder = "asc")
+        public ActionResult ListAddOns(AddOnsModel model)
         {
-            return AddOns(organizationId, subscriptionId, currentPage, sortBy, sortOrder, false);
+            return AddOns(model, false);
         }
 
         /// <summary>The add-on offers that the subscription does not hold yet.</summary>
-        public ActionResult PurchaseAddOns(int organizationId, int subscriptionId, int currentPage = 1, string sortBy = "AddOnOfferName", string sortOrder = "asc")
+        public ActionResult PurchaseAddOns(AddOnsModel model)
         {
-            return AddOns(organizationId, subscriptionId, currentPage, sortBy, sortOrder, true);
+            return AddOns(model, true);
         }
 
-        public ActionResult GetSubscribedAddOns(int organizationId, int subscriptionId, int currentPage = 1, string sortBy = "ResourceName", string sortOrder = "asc")
+        public ActionResult GetSubscribedAddOns(SubscribedAddOnsModel model)
         {
-            if (Office365Data.Subscription(organizationId, subscriptionId) == null)
+            if (Office365Data.Subscription(model.OrganizationId, model.SubscriptionId) == null)
                 return HttpNotFound();
-            var model = new SubscribedAddOnsModel { OrganizationId = organizationId, SubscriptionId = subscriptionId };
-            model.Subscriptions = model.Page(Office365Data.AddOnSubscriptions(subscriptionId), currentPage, sortBy, sortOrder);
+            model.Subscriptions = Paging.Page(Office365Data.AddOnSubscriptions(model.SubscriptionId), model);
             return PartialView(model);
         }
 
@@ -68,19 +66,18 @@ namespace BRARENEX.Web.Controllers
             return PartialView(subscription);
         }
 
-        private ActionResult AddOns(int organizationId, int subscriptionId, int currentPage, string sortBy, string sortOrder, bool notHeld)
+        private ActionResult AddOns(AddOnsModel model, bool notHeld)
         {
-            var subscription = Office365Data.Subscription(organizationId, subscriptionId);
+            var subscription = Office365Data.Subscription(model.OrganizationId, model.SubscriptionId);
             if (subscription == null)
                 return HttpNotFound();
             var offers = Office365Data.AddOnOffers(subscription);
             if (notHeld)
             {
-                var held = Office365Data.AddOnSubscriptions(subscriptionId).Select(s => s.OfferId).ToList();
+                var held = Office365Data.AddOnSubscriptions(model.SubscriptionId).Select(s => s.OfferId).ToList();
                 offers.RemoveAll(o => held.Contains(o.AddOnOfferId));
             }
-            var model = new AddOnsModel { OrganizationId = organizationId, SubscriptionId = subscriptionId };
-            model.AddOns = model.Page(offers, currentPage, sortBy, sortOrder);
+            model.AddOns = Paging.Page(offers, model);
             return PartialView(model);
         }
     }

@@ -28,25 +28,29 @@ namespace BRARENEX.Web.Tests
         }
 
         [Fact]
-        public async Task ListSubscriptionsShowsTheOrganizationsSubscriptionsSortedWithoutAddOns()
+        public async Task ListSubscriptionsShowsTheOrganizationsSubscriptionsWithoutAddOns()
         {
             var grid = await panel.Get("Office365Subscriptions/ListSubscriptions?OrganizationId=3");
 
             Assert.Contains("<thead>", grid);
-            Assert.True(grid.IndexOf("Exchange Online (Plan 1)") < grid.IndexOf("Office 365 Business Premium"));
+            Assert.Contains("<td>Office 365 Business Premium</td>", grid);
+            Assert.Contains("<td>Exchange Online (Plan 1)</td>", grid);
             Assert.Contains("<td>Annual</td>", grid);
             Assert.DoesNotContain("Azure Information Protection", grid);
-
-            var descending = await panel.Get("Office365Subscriptions/ListSubscriptions?OrganizationId=3&SortBy=ResourceName&SortOrder=desc");
-            Assert.True(descending.IndexOf("Office 365 Business Premium") < descending.IndexOf("Exchange Online (Plan 1)"));
         }
 
         [Fact]
-        public async Task ListSubscriptionsGivesRowsAloneFromPageTwoAndOneRowOnRefresh()
+        public async Task ListSubscriptionsPagesSortsAndRefreshesOneRow()
         {
-            var second = await panel.Get("Office365Subscriptions/ListSubscriptions?OrganizationId=3&CurrentPage=2");
+            var first = await panel.Get("Office365Subscriptions/ListSubscriptions?OrganizationId=3&PageSize=1&SortBy=ResourceName&SortOrder=desc");
+            Assert.Contains("<td>Office 365 Business Premium</td>", first);
+            Assert.DoesNotContain("Exchange Online", first);
+            Assert.Contains("CurrentPage=2&amp;PageSize=1&amp;SortBy=ResourceName&amp;SortOrder=desc", first);
+
+            var second = await panel.Get("Office365Subscriptions/ListSubscriptions?OrganizationId=3&PageSize=1&SortBy=ResourceName&SortOrder=desc&CurrentPage=2");
             Assert.DoesNotContain("<table", second);
-            Assert.Contains("No record found.", second);
+            Assert.Contains("<td>Exchange Online (Plan 1)</td>", second);
+            Assert.DoesNotContain("Office 365 Business Premium", second);
 
             var row = await panel.Get("Office365Subscriptions/ListSubscriptions?OrganizationId=3&refreshRow=true&O365SubscriptionId=1");
             Assert.DoesNotContain("<tr", row);

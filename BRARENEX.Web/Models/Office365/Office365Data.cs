@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using BRARENEX.Core.DBAccess;
-using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Models.Office365
 {
@@ -40,23 +37,6 @@ namespace BRARENEX.Web.Models.Office365
         public static List<UpgradeOfferModel> UpgradeOffers(SubscriptionModel subscription)
         {
             return DBOperations.Get<UpgradeOfferModel>("Office365OfferUpgrades").FindAll(o => o.FromOfferId == subscription.OfferId);
-        }
-
-        /// <summary>Sorts the rows by a property (ascending unless the order is "desc"), keeps the asked page, and notes total, page and sort on the model.</summary>
-        public static List<T> Page<T>(this PagedListModel model, IEnumerable<T> rows, int page, string sortBy, string sortOrder)
-        {
-            var property = typeof(T).GetProperty(sortBy ?? "");
-            if (property != null)
-            {
-                rows = string.Equals(sortOrder, "desc", StringComparison.OrdinalIgnoreCase)
-                    ? rows.OrderByDescending(r => property.GetValue(r)) : rows.OrderBy(r => property.GetValue(r));
-            }
-            var list = rows.ToList();
-            model.TotalRecords = list.Count;
-            model.CurrentPage = Math.Max(page, 1);
-            model.SortBy = sortBy;
-            model.SortOrder = sortOrder;
-            return list.Skip((model.CurrentPage - 1) * model.PageSize).Take(model.PageSize).ToList();
         }
     }
 

@@ -12,14 +12,14 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
     public class Office365SubscriptionsController : BaseController
     {
         /// <summary>The subscription's add-on subscriptions, one page; only the row O365SubscriptionId when given (refreshRow=true).</summary>
-        public ActionResult ListAddOns(int organizationId, int subscriptionId, int? o365SubscriptionId, int currentPage = 1, string sortBy = "ResourceName", string sortOrder = "asc")
+        public ActionResult ListAddOns(int organizationId, int subscriptionId, int? o365SubscriptionId, SubscriptionsModel model)
         {
             if (Office365Data.Subscription(organizationId, subscriptionId) == null)
                 return HttpNotFound();
             ViewBag.OrganizationId = organizationId;
             ViewBag.SubscriptionId = subscriptionId;
-            var model = new SubscriptionsModel();
-            model.Subscriptions = model.Page(Office365Data.AddOnSubscriptions(subscriptionId).Where(s => o365SubscriptionId == null || s.O365SubscriptionId == o365SubscriptionId), currentPage, sortBy, sortOrder);
+            var rows = Office365Data.AddOnSubscriptions(subscriptionId).Where(s => o365SubscriptionId == null || s.O365SubscriptionId == o365SubscriptionId);
+            model.Subscriptions = Paging.Page(rows, model);
             return PartialView(model);
         }
 
