@@ -6,13 +6,11 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using BRARENEX.Core.DBAccess;
 using BRARENEX.Web.Models.Office365;
 using Newtonsoft.Json.Linq;
 
-namespace BRARENEX.Stubs
+namespace BRARENEX.Web.Stubs
 {
     public class AddOnOrderLine
     {
@@ -33,7 +31,7 @@ namespace BRARENEX.Stubs
 
         public void PurchaseAddOns(SubscriptionModel subscription, IEnumerable<AddOnOrderLine> lines)
         {
-            if (!IsThisMachine())
+            if (!ThisMachine.Owns(host))
                 throw new PartnerServiceException("The partner service at '" + host + "' cannot be reached.");
             var rows = DBOperations.Get<JObject>("Office365Subscriptions");
             var now = DateTime.Now;
@@ -65,19 +63,6 @@ namespace BRARENEX.Stubs
                 }));
             }
             DBOperations.Save("Office365Subscriptions", rows);
-        }
-
-        private bool IsThisMachine()
-        {
-            try
-            {
-                var local = Dns.GetHostAddresses(Dns.GetHostName());
-                return !string.IsNullOrEmpty(host) && Dns.GetHostAddresses(host).Any(a => IPAddress.IsLoopback(a) || local.Contains(a));
-            }
-            catch (SocketException)
-            {
-                return false;
-            }
         }
     }
 }

@@ -1,20 +1,29 @@
+using System;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 
 namespace BRARENEX.Web.Stubs
 {
-    /// <summary>Tells whether an address is one of this machine's own (loopback or an address of one of its interfaces). The stand-ins answer only for these and send nothing anywhere.</summary>
+    /// <summary>Tells whether an address (or a host name) is one of this machine's own (loopback or an address of one of its interfaces). The stand-ins answer only for these and send nothing anywhere.</summary>
     public static class ThisMachine
     {
         public static bool Owns(string address)
         {
-            IPAddress ip;
-            if (!IPAddress.TryParse((address ?? "").Trim(), out ip))
+            if (string.IsNullOrWhiteSpace(address))
                 return false;
-            return IPAddress.IsLoopback(ip) || NetworkInterface.GetAllNetworkInterfaces()
-                .SelectMany(n => n.GetIPProperties().UnicastAddresses)
-                .Any(a => a.Address.Equals(ip));
+            IPAddress[] addresses;
+            try
+            {
+                addresses = Dns.GetHostAddresses(address.Trim());
+            }
+            catch (Exception e) when (e is SocketException || e is ArgumentException)
+            {
+                return false;
+            }
+            var own = NetworkInterface.GetAllNetworkInterfaces().SelectMany(n => n.GetIPProperties().UnicastAddresses).Select(a => a.Address).ToList();
+            return addresses.Any(ip => IPAddress.IsLoopback(ip) || own.Contains(ip));
         }
     }
 }

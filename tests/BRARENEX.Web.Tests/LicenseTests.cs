@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Text.Json.Nodes;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -27,7 +26,7 @@ namespace BRARENEX.Web.Tests
         private async Task<(HttpStatusCode Status, string Body)> PostKey(int serverId, string key)
         {
             var page = await panel.Get("License/SetLicenseKey?serverId=" + serverId);
-            var token = Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var token = PanelFixture.AntiForgeryToken(page);
             return await panel.Post("License/SetLicenseKey", new Dictionary<string, string>
             {
                 ["__RequestVerificationToken"] = token, ["ServerId"] = serverId.ToString(), ["LicenseKey"] = key

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -167,7 +166,7 @@ namespace BRARENEX.Web.Tests
         private async Task<(HttpStatusCode, string)> Purchase(string subscriptionId, params (string, string)[] fields)
         {
             var form = await panel.Get(PurchaseForm + subscriptionId);
-            var token = Regex.Match(form, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            var token = PanelFixture.AntiForgeryToken(form);
             var pairs = new[] { ("__RequestVerificationToken", token), ("organizationId", "3"), ("subscriptionId", subscriptionId) }.Concat(fields);
             return await panel.Post("MasterAdmin/Office365Subscriptions/PurchaseAddOns", Pairs(pairs.ToArray()));
         }

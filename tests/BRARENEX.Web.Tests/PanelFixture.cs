@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -59,6 +60,12 @@ namespace BRARENEX.Web.Tests
         {
             var response = await Client.PostAsync(url, new FormUrlEncodedContent(form));
             return (response.StatusCode, await response.Content.ReadAsStringAsync());
+        }
+
+        /// <summary>The anti-forgery token of a form page (its cookie is kept by the client).</summary>
+        public static string AntiForgeryToken(string page)
+        {
+            return Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
         }
 
         /// <summary>The test's copy of the panel's data, as it stands now.</summary>

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
-using BRARENEX.Stubs;
 using BRARENEX.Web.Common;
 using BRARENEX.Web.Controllers;
 using BRARENEX.Web.Models.Office365;
+using BRARENEX.Web.Stubs;
 
 namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
 {
