@@ -75,12 +75,18 @@ namespace BRARENEX.Web.Tests
         }
 
         [Fact]
-        public async Task SortHeaderOrdersTheListAndOffersTheOtherOrder()
+        public async Task SortHeaderOrdersTheListOffersTheOtherOrderAndPageLinksKeepTheSort()
         {
-            var html = await panel.Get("ExchangeHybridBatches/EndpointBatchList?endpointName=hybrid.contoso.com&o365OrganizationId=5&organizationId=11&SortBy=BatchName&SortOrder=desc");
+            var html = await panel.Get("ExgConf/ListOrganizations?serverRoleId=1&PageSize=2&SortBy=SystemName&SortOrder=desc");
 
-            Assert.True(html.IndexOf("<td>Sales</td>") < html.IndexOf("<td>Finance</td>"));
-            Assert.Contains("CurrentPage=1&amp;PageSize=10&amp;SortBy=BatchName&amp;SortOrder=asc\" class=\"grid-sort\"", html);
+            Assert.True(html.IndexOf("<td>tailspin</td>") < html.IndexOf("<td>fabrikam</td>"));
+            Assert.DoesNotContain("contoso", html);
+            Assert.Contains("CurrentPage=1&amp;PageSize=2&amp;SortBy=SystemName&amp;SortOrder=asc\" class=\"grid-sort\"", html);
+            var next = Regex.Match(html, "href=\"/([^\"]+)\" class=\"grid-page\" data-page=\"2\"").Groups[1].Value.Replace("&amp;", "&");
+
+            var second = await panel.Get(next);
+            Assert.Contains("<td>contoso</td>", second);
+            Assert.DoesNotContain("tailspin", second);
         }
 
         [Fact]
