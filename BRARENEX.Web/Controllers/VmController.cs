@@ -49,7 +49,7 @@ namespace BRARENEX.Web.Controllers
                     .ToList();
             }
             ViewBag.GraphType = graphtype.ToString(CultureInfo.InvariantCulture);
-            return PartialView();
+            return Report("VmBandwidthUsageReport", "bandwidth-container", virtualMachineId);
         }
 
         private ActionResult DayReport(string resource, int virtualMachineId, DateTime? usageDate)
@@ -61,7 +61,19 @@ namespace BRARENEX.Web.Controllers
                 .OrderByDescending(s => s.Time)
                 .Select(s => new VmResourceStatModel { DateText = s.Time.ToString("HH:mm", CultureInfo.InvariantCulture), AvgUsage = s.AvgUsage, MinUsage = s.MinUsage, MaxUsage = s.MaxUsage })
                 .ToList();
-            return PartialView("Vm" + resource + "UsageReport");
+            return Report("Vm" + resource + "UsageReport", resource.ToLowerInvariant() + "-container", virtualMachineId);
+        }
+
+        /// <summary>The report alone for the ajax requests of a machine's page and of the report's own script;
+        /// asked directly, the report in the host that its script needs: the machine's id and the report's container.</summary>
+        private ActionResult Report(string view, string container, int virtualMachineId)
+        {
+            if (Request.IsAjaxRequest())
+                return PartialView(view);
+            ViewBag.Report = view;
+            ViewBag.Container = container;
+            ViewBag.VirtualMachineId = virtualMachineId;
+            return View("UsageReport");
         }
 
         private static List<VmUsageStatModel> Stats(int virtualMachineId, string resource)

@@ -206,6 +206,9 @@
             window[name] = function () { };
         });
 
+    // The VM usage reports reload with crossDomain set, for which jQuery leaves out this header; the panel answers them a fragment by it.
+    $.ajaxSetup({ headers: { 'X-Requested-With': 'XMLHttpRequest' } });
+
     // The panel's popovers carry its own forms (VirtualDirectories), which Bootstrap 3.4's sanitizer would strip.
     $.fn.popover.Constructor.DEFAULTS.sanitize = false;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Net.Http;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -26,6 +27,23 @@ namespace BRARENEX.Web.Tests
             Assert.Equal("\"00:00\",\"06:00\",\"12:00\",\"18:00\"", Labels(html));
             Assert.Equal(new[] { "CPU (%)=17,40,63,25" }, Datasets(html));
             Assert.Contains("$('#CpuUsageDate').val('09-Dec-2026');", html);
+        }
+
+        [Fact]
+        public async Task ReportAskedDirectlyStandsInItsHostAndAjaxGetsTheReportAlone()
+        {
+            const string url = "Vm/VmDiskIoUsageReport?virtualMachineId=1&usageDate=08-Dec-2026";
+            var page = await panel.Get(url);
+            Assert.Contains("<script src=\"/Scripts/app.js\"></script>", page);
+            Assert.Contains("<input type=\"hidden\" id=\"VirtualMachineId\" value=\"1\" />\n<div id=\"diskio-container\">", page);
+            Assert.Contains("id=\"DiskIoCanvas\"", page.Substring(page.IndexOf("diskio-container")));
+
+            var request = new HttpRequestMessage(HttpMethod.Get, url);
+            request.Headers.Add("X-Requested-With", "XMLHttpRequest");
+            var fragment = await (await panel.Client.SendAsync(request)).Content.ReadAsStringAsync();
+            Assert.Contains("id=\"DiskIoCanvas\"", fragment);
+            Assert.DoesNotContain("<html", fragment);
+            Assert.DoesNotContain("id=\"VirtualMachineId\"", fragment);
         }
 
         [Fact]
