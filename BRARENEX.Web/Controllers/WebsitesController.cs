@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Text;
+using System.Web;
 using System.Web.Helpers;
 using System.Web.Mvc;
 using BRARENEX.Core.DBAccess;
@@ -30,6 +32,7 @@ namespace BRARENEX.Web.Controllers
         public ActionResult PasswordProtectedStats(int websiteId, string newPassword, string sysUserName, string vdName)
         {
             var website = FindWebsite(websiteId);
+            vdName = Unescape(vdName);
             var directories = DBOperations.Get<VirtualDirectoryModel>("VirtualDirectories");
             var directory = directories.Find(d => d.WebsiteId == websiteId && SameName(d.VirtualDirectoryName, vdName));
             if (website == null || directory == null || !string.IsNullOrEmpty(directory.SystemUser)
@@ -44,6 +47,8 @@ namespace BRARENEX.Web.Controllers
         [HttpPost]
         public ActionResult ChangeSysUserPassword(int websiteId, string newPassword, string sysUserName, string virtualDirectoryName)
         {
+            sysUserName = Unescape(sysUserName);
+            virtualDirectoryName = Unescape(virtualDirectoryName);
             var directories = DBOperations.Get<VirtualDirectoryModel>("VirtualDirectories");
             var directory = directories.Find(d => d.WebsiteId == websiteId && SameName(d.VirtualDirectoryName, virtualDirectoryName));
             if (directory == null)
@@ -100,6 +105,12 @@ namespace BRARENEX.Web.Controllers
         private static bool SameName(string a, string b)
         {
             return string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>Undoes the view's JavaScript escape(): %uXXXX, and %XX as Latin-1; escape() leaves '+' as it is.</summary>
+        private static string Unescape(string value)
+        {
+            return HttpUtility.UrlDecode(value?.Replace("+", "%2B"), Encoding.GetEncoding("iso-8859-1"));
         }
 
         private static string Label(string key)

@@ -57,15 +57,16 @@ namespace BRARENEX.Web.Tests
         [Fact]
         public async Task PasswordProtectStoresPrefixedUserAndListShowsLock()
         {
+            // The view sends the name through escape(), which the form encoding escapes again.
             var answer = await PostJson("Websites/PasswordProtectedStats",
-                ("websiteId", "1"), ("newPassword", "Sh0p#pass"), ("sysUserName", "shopusr"), ("vdName", "shop"));
+                ("websiteId", "1"), ("newPassword", "Sh0p#pass"), ("sysUserName", "filesusr"), ("vdName", "my%20files"));
 
             Assert.True((bool)answer["IsSuccess"]);
-            var shop = Directory(1, "shop");
-            Assert.Equal("cwin_shopusr", (string)shop["SystemUser"]);
-            Assert.False(string.IsNullOrEmpty((string)shop["SystemUserPassword"]));
-            Assert.NotEqual("Sh0p#pass", (string)shop["SystemUserPassword"]);
-            Assert.Contains("/shop</a>&nbsp;&nbsp;<i class=\"fa fa-lock\"", await panel.Get("Websites/VirtualDirectories?websiteId=1"));
+            var files = Directory(1, "my files");
+            Assert.Equal("cwin_filesusr", (string)files["SystemUser"]);
+            Assert.False(string.IsNullOrEmpty((string)files["SystemUserPassword"]));
+            Assert.NotEqual("Sh0p#pass", (string)files["SystemUserPassword"]);
+            Assert.Contains("/my files</a>&nbsp;&nbsp;<i class=\"fa fa-lock\"", await panel.Get("Websites/VirtualDirectories?websiteId=1"));
         }
 
         [Fact]
