@@ -167,6 +167,15 @@
             var id = $(sender).closest('tr').attr('data-O365SubscriptionId');
             openDialog(withQuery(Common.MakeUrl('Office365Subscriptions/EditSubscription'), 'subscriptionId', id));
         };
+        this.GetSubscribedAddOns = function (sender) {
+            var $row = $(sender).closest('tr');
+            openDialog(withQuery(withQuery(Common.MakeUrl('Office365Subscriptions/GetSubscribedAddOns'),
+                'organizationId', $row.attr('data-OrganizationId')), 'subscriptionId', $row.attr('data-O365SubscriptionId')));
+        };
+        this.GetSubscriptionAvailableUpgrades = function (sender) {
+            var id = $(sender).closest('tr').attr('data-O365SubscriptionId');
+            openDialog(withQuery(Common.MakeUrl('Office365Subscriptions/GetSubscriptionAvailableUpgrades'), 'subscriptionId', id));
+        };
     };
 
     window.LicenseManager = function () {
@@ -214,5 +223,9 @@
 
     $(function () {
         bindGrid($(document.body));
+        // Office365Subscriptions/Index: the list of the organization in the page's address.
+        $('#in3tabs #divList').each(function () {
+            Layout.LoadContent(Common.MakeUrl('Office365Subscriptions/ListSubscriptions') + window.location.search, this);
+        });
     });
 })(jQuery, window);

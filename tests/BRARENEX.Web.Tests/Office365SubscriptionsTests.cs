@@ -135,7 +135,7 @@ namespace BRARENEX.Web.Tests
             var (status, body) = await Purchase("2", ("ResourceIds[]", "EXO-ARCH"), ("QtyEXO-ARCH", "4"));
 
             Assert.Equal(HttpStatusCode.OK, status);
-            Assert.Equal("The add-ons have been ordered.", body);
+            Assert.Equal("Layout.ShowMainStatusMsg(1, \"The add-ons have been ordered.\");", body);
             var added = panel.Data()["Office365Subscriptions"].AsArray().Single(s => (string)s["OfferId"] == "EXO-ARCH");
             Assert.Equal(2, (int)added["ParentSubscriptionId"]);
             Assert.Equal(4, (int)added["Quantity"]);
@@ -146,15 +146,13 @@ namespace BRARENEX.Web.Tests
         [Fact]
         public async Task PurchaseRefusesAQuantityBelowTheMinimumNoChoiceAndNoToken()
         {
-            var (status, body) = await Purchase("1", ("ResourceIds[]", "ATP-P1"), ("QtyATP-P1", "2"), ("ResourceIds[]", "AUDIO-CONF"), ("QtyAUDIO-CONF", "4"));
-            Assert.Equal(HttpStatusCode.BadRequest, status);
-            Assert.Equal("The quantity of Audio Conferencing must be at least 5.", body);
+            var (_, body) = await Purchase("1", ("ResourceIds[]", "ATP-P1"), ("QtyATP-P1", "2"), ("ResourceIds[]", "AUDIO-CONF"), ("QtyAUDIO-CONF", "4"));
+            Assert.Equal("Layout.ShowMainStatusMsg(0, \"The quantity of Audio Conferencing must be at least 5.\");", body);
 
-            (status, body) = await Purchase("1", ("QtyATP-P1", "2"));
-            Assert.Equal(HttpStatusCode.BadRequest, status);
-            Assert.Equal("Choose at least one add-on.", body);
+            (_, body) = await Purchase("1", ("QtyATP-P1", "2"));
+            Assert.Equal("Layout.ShowMainStatusMsg(0, \"Choose at least one add-on.\");", body);
 
-            (status, _) = await panel.Post("MasterAdmin/Office365Subscriptions/PurchaseAddOns", Pairs(("organizationId", "3"), ("subscriptionId", "1"), ("ResourceIds[]", "ATP-P1"), ("QtyATP-P1", "2")));
+            var (status, _) = await panel.Post("MasterAdmin/Office365Subscriptions/PurchaseAddOns", Pairs(("organizationId", "3"), ("subscriptionId", "1"), ("ResourceIds[]", "ATP-P1"), ("QtyATP-P1", "2")));
             Assert.False((int)status < 400);
 
             var offers = panel.Data()["Office365Subscriptions"].AsArray().Select(s => (string)s["OfferId"]).ToList();

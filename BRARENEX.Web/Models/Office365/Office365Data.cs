@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using BRARENEX.Core.DBAccess;
+using Newtonsoft.Json.Linq;
 
 namespace BRARENEX.Web.Models.Office365
 {
@@ -38,6 +41,48 @@ namespace BRARENEX.Web.Models.Office365
         {
             return DBOperations.Get<UpgradeOfferModel>("Office365OfferUpgrades").FindAll(o => o.FromOfferId == subscription.OfferId);
         }
+
+        /// <summary>Records an order that the partner service took: a new add-on subscription of the subscription for each
+        /// ordered add-on, or the new quantity of the add-on subscription that it already holds.</summary>
+        public static void RecordAddOnPurchase(SubscriptionModel subscription, IEnumerable<AddOnOrderLine> lines)
+        {
+            var rows = DBOperations.Get<JObject>("Office365Subscriptions");
+            var now = DateTime.Now;
+            foreach (var line in lines)
+            {
+                var held = rows.Find(r => (int?)r["ParentSubscriptionId"] == subscription.O365SubscriptionId && (string)r["OfferId"] == line.Offer.AddOnOfferId);
+                if (held != null)
+                {
+                    held["Quantity"] = line.Quantity;
+                    continue;
+                }
+                rows.Add(JObject.FromObject(new
+                {
+                    O365SubscriptionId = rows.Max(r => (int)r["O365SubscriptionId"]) + 1,
+                    subscription.OrganizationId,
+                    ParentSubscriptionId = subscription.O365SubscriptionId,
+                    ResourceName = line.Offer.AddOnOfferName,
+                    FriendlyName = line.Offer.AddOnOfferName,
+                    OfferId = line.Offer.AddOnOfferId,
+                    subscription.OwnerName,
+                    line.Quantity,
+                    IsActive = true,
+                    IsUpgraded = false,
+                    ActivationStatus = "Active",
+                    subscription.RecurringMode,
+                    DateAdded = now,
+                    PurchaseDate = now,
+                    subscription.ExpireDate
+                }));
+            }
+            DBOperations.Save("Office365Subscriptions", rows);
+        }
+    }
+
+    public class AddOnOrderLine
+    {
+        public AddOnOfferModel Offer { get; set; }
+        public int Quantity { get; set; }
     }
 
     public class Office365CustomerModel

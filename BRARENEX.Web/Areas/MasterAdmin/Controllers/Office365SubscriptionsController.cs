@@ -36,7 +36,7 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
             return PartialView(new Office365OfferAddOnsModel { AddOnOffers = Office365Data.AddOnOffers(subscription) });
         }
 
-        /// <summary>Orders the chosen offers ("ResourceIds[]", each with its "Qty{offer id}") through the partner service.</summary>
+        /// <summary>Orders the chosen offers ("ResourceIds[]", each with its "Qty{offer id}") through the partner service, and records them.</summary>
         [HttpPost]
         [ValidateAntiForgeryToken]
         public ActionResult PurchaseAddOns(int organizationId, int subscriptionId, FormCollection form)
@@ -67,14 +67,13 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
             {
                 return Refuse(e.Message);
             }
-            return Content(Localizer.T(null, "office365purchaseaddons", "AddOnsPurchased"));
+            Office365Data.RecordAddOnPurchase(subscription, order);
+            return JavaScript(ServerRolesController.ResultScript(true, Localizer.T(null, "office365purchaseaddons", "AddOnsPurchased"), false, false));
         }
 
         private ActionResult Refuse(string message)
         {
-            Response.StatusCode = 400;
-            Response.TrySkipIisCustomErrors = true;
-            return Content(message);
+            return JavaScript(ServerRolesController.ResultScript(false, message, false, false));
         }
     }
 }
