@@ -1,11 +1,8 @@
 // Stand-in for the directory server (the Active Directory domain controller) that Configuration/CheckAdConnectivity binds to.
-// It answers for the addresses of the host named by the appSetting "DirectoryServer.Host" (this machine), and accepts only the
-// administrator of the appSettings "DirectoryServer.User" / "DirectoryServer.Password".
+// It answers only for an address of this machine (stubs/ThisMachine.cs), and accepts only the administrator of the
+// appSettings "DirectoryServer.User" / "DirectoryServer.Password".
 using System;
 using System.Configuration;
-using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 
 namespace BRARENEX.Web.Stubs
 {
@@ -15,28 +12,12 @@ namespace BRARENEX.Web.Stubs
         public const string Unreachable = "AD_UNREACHABLE";
         public const string InvalidCredentials = "AD_INVALID_CREDENTIALS";
 
-        /// <summary>Binds to the domain controller as the given user: answers Connected, Unreachable or InvalidCredentials.</summary>
         public static string Bind(string domainController, string user, string password)
         {
-            if (!Answers(domainController))
+            if (!ThisMachine.Owns(domainController))
                 return Unreachable;
             var known = string.Equals(user, Setting("User"), StringComparison.OrdinalIgnoreCase) && password == Setting("Password");
             return known ? Connected : InvalidCredentials;
-        }
-
-        private static bool Answers(string host)
-        {
-            if (string.IsNullOrWhiteSpace(host))
-                return false;
-            try
-            {
-                var own = Dns.GetHostAddresses(Setting("Host"));
-                return Dns.GetHostAddresses(host.Trim()).Any(own.Contains);
-            }
-            catch (SocketException)
-            {
-                return false;
-            }
         }
 
         private static string Setting(string name)

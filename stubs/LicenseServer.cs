@@ -10,7 +10,6 @@ namespace BRARENEX.Web.Stubs
     /// </summary>
     public static class LicenseServer
     {
-        /// <summary>Asks for the key's activation on the server; answers the refusal's error code.</summary>
         public static string Activate(string address, string licenseKey)
         {
             return ThisMachine.Owns(address) ? LicenseErrorCodes.KeyNotRecognised : LicenseErrorCodes.LicenseServerUnreachable;

@@ -1,3 +1,5 @@
+// Part of the stand-ins: whether an address (or a host name) is one of this machine's own (loopback or an interface's).
+// The stand-ins answer only for these and send nothing anywhere.
 using System;
 using System.Linq;
 using System.Net;
@@ -6,7 +8,6 @@ using System.Net.Sockets;
 
 namespace BRARENEX.Web.Stubs
 {
-    /// <summary>Tells whether an address (or a host name) is one of this machine's own (loopback or an address of one of its interfaces). The stand-ins answer only for these and send nothing anywhere.</summary>
     public static class ThisMachine
     {
         public static bool Owns(string address)

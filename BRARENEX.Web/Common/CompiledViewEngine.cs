@@ -7,7 +7,6 @@ using System.Web.WebPages;
 
 namespace BRARENEX.Web.Common
 {
-    /// <summary>Finds the views compiled into this assembly by their PageVirtualPathAttribute.</summary>
     public class CompiledViewEngine : VirtualPathProviderViewEngine
     {
         private static readonly Dictionary<string, Type> Views = typeof(CompiledViewEngine).Assembly.GetTypes()

@@ -1,13 +1,12 @@
 namespace BRARENEX.Web.Common.Constants
 {
-    /// <summary>How the panel writes dates (DateTime.ToHCDateString).</summary>
     public static class DateFormats
     {
         public const string HCDate = "dd MMM yyyy";
         public const string HCDateTime = "dd MMM yyyy HH:mm";
     }
 
-    /// <summary>The error codes of adding a server (agent answers and form refusals); each is a label of the "result-messages" page (ServerRoles/RenderResultMessage).</summary>
+    // Each code is a label of the "result-messages" page.
     public static class ServerErrorCodes
     {
         public const string ServerUnreachable = "ServerUnreachable";
@@ -19,7 +18,7 @@ namespace BRARENEX.Web.Common.Constants
         public const string ServerAdded = "ServerAdded";
     }
 
-    /// <summary>Why a licence key was not activated; each is a label of the "licenseManager" page.</summary>
+    // Each code is a label of the "licenseManager" page.
     public static class LicenseErrorCodes
     {
         public const string LicenseKeyRequired = "LicenseKeyRequired";

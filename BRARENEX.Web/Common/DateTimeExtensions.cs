@@ -6,7 +6,6 @@ namespace BRARENEX.Web.Common
 {
     public static class DateTimeExtensions
     {
-        /// <summary>The date as the panel shows it, with the time of day when asked.</summary>
         public static string ToHCDateString(this DateTime date, bool withTime)
         {
             return date.ToString(withTime ? DateFormats.HCDateTime : DateFormats.HCDate, CultureInfo.InvariantCulture);

@@ -5,15 +5,12 @@ using System.Text.RegularExpressions;
 
 namespace BRARENEX.Web.Common
 {
-    /// <summary>
-    /// Evaluates the grid's JavaScript-like row expressions (ButtonModel.ShowIf, GridModel.DisableRow, an evaluated
-    /// DisplayText) on one row object: Obj.Prop, true/false, string literals, !, ==, != and cond ? a : b.
-    /// </summary>
+    // The grid's JavaScript-like row expressions (ButtonModel.ShowIf, GridModel.DisableRow, an evaluated DisplayText)
+    // on one row object: Obj.Prop, true/false, string literals, !, ==, != and cond ? a : b.
     public static class GridExpression
     {
         private static readonly Regex Token = new Regex("\\s*(Obj\\.\\w+|true|false|\"(?:[^\"\\\\]|\\\\.)*\"|'(?:[^'\\\\]|\\\\.)*'|===?|!==?|!|\\?|:|\\(|\\))");
 
-        /// <summary>The value of a row's property (null when the row has none).</summary>
         public static object Value(object row, string name)
         {
             var property = row?.GetType().GetProperty(name);

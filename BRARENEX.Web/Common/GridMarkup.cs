@@ -7,10 +7,8 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Common
 {
-    /// <summary>What the Grid, GridRows, GridColumns and Pagination partials share: cell text, column classes, page links.</summary>
     public static class GridMarkup
     {
-        /// <summary>Bootstrap 3 classes hiding a column below the screen size it asks for.</summary>
         public static string ColClass(ScreenResolution resolution)
         {
             switch (resolution)
@@ -22,7 +20,7 @@ namespace BRARENEX.Web.Common
             }
         }
 
-        /// <summary>A row value as text: dates as the views show them, booleans as the browser script reads them.</summary>
+        // Dates as the views show them, booleans as the browser script reads them.
         public static string Text(object value)
         {
             if (value is DateTime date)
@@ -47,7 +45,6 @@ namespace BRARENEX.Web.Common
             }
         }
 
-        /// <summary>The list's URL asking for one page of pageSize rows (and sort field and order), whatever page it asked for before.</summary>
         public static string PageUrl(string url, int page, int pageSize, string sortBy, string sortOrder)
         {
             url = Regex.Replace(url ?? "", "(?<=[?&])(CurrentPage|PageSize|SortBy|SortOrder)=[^&]*(&|$)", "", RegexOptions.IgnoreCase).TrimEnd('&', '?');

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Web.Hosting;
@@ -7,27 +6,16 @@ using Newtonsoft.Json;
 
 namespace BRARENEX.Web.Common
 {
-    /// <summary>Labels of the panel: App_Data/Languages/en.json, page → key → text.</summary>
     public static class Localizer
     {
-        private static Dictionary<string, Dictionary<string, string>> labels;
-        private static DateTime loadedAt;
+        private static readonly Dictionary<string, Dictionary<string, string>> Labels =
+            JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(File.ReadAllText(HostingEnvironment.MapPath("~/App_Data/Languages/en.json")));
 
         public static string T(HtmlHelper html, string page, string key)
         {
-            var file = HostingEnvironment.MapPath("~/App_Data/Languages/en.json");
-            lock (typeof(Localizer))
-            {
-                var written = File.GetLastWriteTimeUtc(file);
-                if (labels == null || written != loadedAt)
-                {
-                    labels = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(File.ReadAllText(file));
-                    loadedAt = written;
-                }
-                Dictionary<string, string> pageLabels;
-                string text;
-                return key != null && labels.TryGetValue(page ?? "", out pageLabels) && pageLabels.TryGetValue(key, out text) ? text : key;
-            }
+            Dictionary<string, string> pageLabels;
+            string text;
+            return key != null && Labels.TryGetValue(page ?? "", out pageLabels) && pageLabels.TryGetValue(key, out text) ? text : key;
         }
     }
 }

@@ -4,7 +4,6 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Common
 {
-    /// <summary>Sorts a list by the model's SortBy/SortOrder, counts it into TotalRecords and answers the model's CurrentPage.</summary>
     public static class Paging
     {
         public static List<T> Page<T>(IEnumerable<T> rows, PagedListModel list)

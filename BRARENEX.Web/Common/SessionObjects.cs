@@ -1,18 +1,14 @@
-using System;
-using System.Web;
 using BRARENEX.Core.DBAccess;
 
 namespace BRARENEX.Web.Common
 {
-    /// <summary>What the panel keeps of the signed-in user: the user record of the data (session "UserId", else the data's "CurrentUserId") and its theme.</summary>
     public static class SessionObjects
     {
         public static UserModel CurrentUser
         {
             get
             {
-                var session = HttpContext.Current?.Session;
-                var userId = session?["UserId"] != null ? Convert.ToInt32(session["UserId"]) : DBOperations.GetValue<int>("CurrentUserId");
+                var userId = DBOperations.GetValue<int>("CurrentUserId");
                 return DBOperations.Get<UserModel>("Users").Find(u => u.UserId == userId) ?? new UserModel();
             }
         }
@@ -31,7 +27,6 @@ namespace BRARENEX.Web.Common
     public class UserModel
     {
         public int UserId { get; set; }
-        public string UserName { get; set; }
         public bool IsHost { get; set; }
         public bool IsServerPermissions { get; set; }
     }

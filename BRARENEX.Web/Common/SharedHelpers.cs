@@ -4,7 +4,6 @@ namespace BRARENEX.Web.Common
 {
     public static class SharedHelpers
     {
-        /// <summary>One labelled row of a horizontal form: the label, the control, its validation message.</summary>
         public static IHtmlString RenderFormRow(string label, IHtmlString control, IHtmlString model = null, bool isHtml = false,
             string name = "", string additionalHtml = "", string parentClass = "", string labelClass = "", bool clearEndDiv = false)
         {

@@ -12,14 +12,12 @@ namespace BRARENEX.Web.Controllers
 {
     public class ConfigurationController : BaseController
     {
-        /// <summary>The authentication types (data "AuthSettings"), each with its form and saved values, the active one selected.</summary>
         public ActionResult AuthenticationSettings()
         {
             ViewBag.AuthSettings = DBOperations.Get<AuthSettingModel>("AuthSettings");
             return View(new ConfigurationItemsModel());
         }
 
-        /// <summary>Stores the posted values of one authentication type and makes it the active one; answers the script that shows the result.</summary>
         [HttpPost]
         public ActionResult SaveAuthenticationSettings(string AuthType, string ExistingValues)
         {
@@ -45,14 +43,12 @@ namespace BRARENEX.Web.Controllers
             return Result(true, Localizer.T(null, "auth-settings", "SettingsSaved"));
         }
 
-        /// <summary>Binds to the domain controller with the given administrator (the directory-server stand-in of stubs/).</summary>
         public ActionResult CheckAdConnectivity(string domainController, string adAdmin, string password)
         {
             var code = DirectoryServer.Bind(domainController, adAdmin, password);
             return Json(new { IsSuccess = code == DirectoryServer.Connected, ErrorCode = code }, JsonRequestBehavior.AllowGet);
         }
 
-        /// <summary>The authentication settings section: the configuration items of data "AuthSettingSection" as labelled inputs.</summary>
         public ActionResult GetAuthSettingSection()
         {
             return PartialView(new ConfigurationItemsModel { ConfigurationItems = DBOperations.Get<ConfigurationItemModel>("AuthSettingSection") });

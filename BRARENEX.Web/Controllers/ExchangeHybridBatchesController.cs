@@ -8,7 +8,6 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Controllers
 {
-    /// <summary>The migration batches of an organization's Exchange hybrid endpoint.</summary>
     public class ExchangeHybridBatchesController : BaseController
     {
         public ActionResult Index(int organizationId, int o365OrganizationId, string endpointName)
@@ -19,7 +18,6 @@ namespace BRARENEX.Web.Controllers
             return View(new TemplateModel());
         }
 
-        /// <summary>The endpoint's batches as a grid (GridRows from page 2 on).</summary>
         public ActionResult EndpointBatchList(string endpointName, int o365OrganizationId, int organizationId, PagedListModel list)
         {
             var rows = DBOperations.Get<EndpointBatchModel>("ExchangeHybridBatches")

@@ -8,10 +8,8 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Controllers
 {
-    /// <summary>Exchange configuration: the organizations' sync state per server role, and Outlook Anywhere per Exchange server.</summary>
     public class ExgConfController : BaseController
     {
-        /// <summary>A page of the role's organizations (Grid, or GridRows from page 2 on); with organizationId and refreshRow=true, that one row.</summary>
         public ActionResult ListOrganizations(OrganizationsSyncModel model, int? organizationId)
         {
             var rows = DBOperations.Get<OrganizationSyncModel>("ExchangeOrganizationSync")
@@ -32,7 +30,6 @@ namespace BRARENEX.Web.Controllers
             return View(new TemplateModel());
         }
 
-        /// <summary>The Outlook Anywhere settings of one Exchange server as a grid.</summary>
         public ActionResult ListOutlookAnywhr(int exgServerId, PagedListModel list)
         {
             var rows = DBOperations.Get<OutlookAnywhereModel>("OutlookAnywhere").Where(o => o.ExgServerId == exgServerId);

@@ -14,13 +14,11 @@ namespace BRARENEX.Web.Controllers
 {
     public class LicenseController : BaseController
     {
-        /// <summary>The licence screen of a server (the first server when none is given).</summary>
         public ActionResult SetLicenseKey(int? serverId)
         {
             return View(Prepare(serverId, true));
         }
 
-        /// <summary>Sends the key to the licence server; its refusal is shown on the key and the licence stays as it was.</summary>
         [HttpPost]
         [ValidateAntiForgeryToken]
         public ActionResult SetLicenseKey(int serverId, string licenseKey)
@@ -43,7 +41,6 @@ namespace BRARENEX.Web.Controllers
             return Read(server);
         }
 
-        /// <summary>The server's licence with its demo and grace period worked out for today, the panel's enabled roles and the server's roles.</summary>
         private static LicenseModel Read(ServerModel server)
         {
             var license = server == null ? null : DBOperations.Get<LicenseModel>("Licenses").Find(l => l.ServerId == server.ServerId);

@@ -7,17 +7,14 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Controllers
 {
-    /// <summary>An organization's Office 365 subscriptions: the list, a subscription's details, its add-ons and its upgrade offers.</summary>
     public class Office365SubscriptionsController : BaseController
     {
         public ActionResult Index(int organizationId)
         {
-            ViewBag.OrganizationId = organizationId;
             var title = Localizer.T(null, "add-office365subscription", "Office365Subscriptions");
             return View(new TemplateModel { Title = title, BredCrums = new List<string> { title } });
         }
 
-        /// <summary>The organization's subscriptions, one page; only the row O365SubscriptionId when given (refreshRow=true).</summary>
         public ActionResult ListSubscriptions(int organizationId, int? o365SubscriptionId, SubscriptionsModel model)
         {
             ViewBag.OrganizationId = organizationId;
@@ -37,13 +34,11 @@ namespace BRARENEX.Web.Controllers
             return View(subscription);
         }
 
-        /// <summary>The add-on offers of the subscription.</summary>
         public ActionResult ListAddOns(AddOnsModel model)
         {
             return AddOns(model, false);
         }
 
-        /// <summary>The add-on offers that the subscription does not hold yet.</summary>
         public ActionResult PurchaseAddOns(AddOnsModel model)
         {
             return AddOns(model, true);

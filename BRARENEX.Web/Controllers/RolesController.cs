@@ -7,7 +7,6 @@ namespace BRARENEX.Web.Controllers
 {
     public class RolesController : BaseController
     {
-        /// <summary>The enabled server roles of a type, as the Add server form's checkboxes (nothing when there is none).</summary>
         public ActionResult GetRolesForServer(string roleType)
         {
             var roles = DBOperations.Get<RoleModel>("Roles").FindAll(r => r.Enabled && string.Equals(r.RoleType, roleType, StringComparison.OrdinalIgnoreCase));

@@ -6,7 +6,6 @@ namespace BRARENEX.Web.Controllers
 {
     public class ScriptsController : BaseController
     {
-        /// <summary>The client script block: base URL, client messages, password rules, theme images.</summary>
         public ActionResult Main()
         {
             ViewBag.PassWordComplexity = DBOperations.GetValue<PasswordComplexityModel>("PasswordComplexity") ?? new PasswordComplexityModel();

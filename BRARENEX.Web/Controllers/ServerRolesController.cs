@@ -6,14 +6,12 @@ namespace BRARENEX.Web.Controllers
 {
     public class ServerRolesController : BaseController
     {
-        /// <summary>The script that shows the message of a result code (labels page "result-messages") in the page's status bar.</summary>
         public ActionResult RenderResultMessage(bool success, string errorCode, bool closeDialog = false, bool hideMsg = false)
         {
             var message = Localizer.T(null, "result-messages", string.IsNullOrEmpty(errorCode) ? (success ? "Success" : "Failure") : errorCode);
             return JavaScript(ResultScript(success, message, closeDialog, hideMsg));
         }
 
-        /// <summary>Shows a message as success (1) or failure (0); closes the dialog when asked, and hides the message after a few seconds when asked.</summary>
         public static string ResultScript(bool success, string message, bool closeDialog, bool hideMsg)
         {
             var script = "Layout.ShowMainStatusMsg(" + (success ? 1 : 0) + ", " + HttpUtility.JavaScriptStringEncode(message, true) + ");";

@@ -12,7 +12,6 @@ namespace BRARENEX.Web.Controllers
 {
     public class ServersController : BaseController
     {
-        /// <summary>The Add server form for a platform of the data's "Platforms".</summary>
         public ActionResult AddServer(string platform)
         {
             var found = DBOperations.Get<PlatformModel>("Platforms").Find(p => string.Equals(p.Platform, platform, StringComparison.OrdinalIgnoreCase));
@@ -22,14 +21,12 @@ namespace BRARENEX.Web.Controllers
             return View(new ServerModel { Platform = found.Platform, RolesType = found.RolesType, OnPremises = found.OnPremises });
         }
 
-        /// <summary>"Connect": asks the server's agent for its name and build.</summary>
         [HttpPost]
         public ActionResult GetServerInfo(string serverIp, string userName, string userPassword)
         {
             return Json(ServerAgent.GetServerInfo(serverIp, userName, userPassword));
         }
 
-        /// <summary>Stores the server with its chosen roles; answers the script that shows the result (as ServerRoles/RenderResultMessage does).</summary>
         [HttpPost]
         public ActionResult AddServer(ServerModel model)
         {

@@ -8,7 +8,6 @@ namespace BRARENEX.Web.Controllers
 {
     public class SettingController : BaseController
     {
-        /// <summary>The countries for an AsyncCombobox.</summary>
         public ActionResult GetAllCountries()
         {
             var countries = DBOperations.Get<CountryModel>("Countries")

@@ -8,8 +8,7 @@ using BRARENEX.Web.Models.Virtualization;
 
 namespace BRARENEX.Web.Controllers
 {
-    /// <summary>A virtual machine's usage reports: CPU, RAM and disk I/O of one day, bandwidth by day or month.
-    /// The views take the stats newest first and chart them oldest first.</summary>
+    // The report views take the stats newest first and chart them oldest first.
     public class VmController : BaseController
     {
         public ActionResult VmCpuUsageReport(int virtualMachineId = 0, DateTime? usageDate = null)
@@ -27,7 +26,6 @@ namespace BRARENEX.Web.Controllers
             return DayReport("DiskIo", virtualMachineId, usageDate);
         }
 
-        /// <summary>Bandwidth per day of the current month (graphtype 0) or per month (graphtype 2).</summary>
         public ActionResult VmBandwidthUsageReport(int virtualMachineId = 0, int graphtype = 0)
         {
             var stats = Stats(virtualMachineId, "Bandwidth");
@@ -64,8 +62,6 @@ namespace BRARENEX.Web.Controllers
             return Report("Vm" + resource + "UsageReport", resource.ToLowerInvariant() + "-container", virtualMachineId);
         }
 
-        /// <summary>The report alone for the ajax requests of a machine's page and of the report's own script;
-        /// asked directly, the report in the host that its script needs: the machine's id and the report's container.</summary>
         private ActionResult Report(string view, string container, int virtualMachineId)
         {
             if (Request.IsAjaxRequest())

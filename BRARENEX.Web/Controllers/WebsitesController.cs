@@ -10,7 +10,6 @@ using BRARENEX.Web.Models.Website;
 
 namespace BRARENEX.Web.Controllers
 {
-    /// <summary>A website's virtual directories (list, password protection, system user password) and its cron jobs.</summary>
     public class WebsitesController : BaseController
     {
         public ActionResult VirtualDirectories(int websiteId)
@@ -27,7 +26,6 @@ namespace BRARENEX.Web.Controllers
             return View(model);
         }
 
-        /// <summary>Protects a virtual directory with a new system user (the website's prefix + sysUserName).</summary>
         [HttpPost]
         public ActionResult PasswordProtectedStats(int websiteId, string newPassword, string sysUserName, string vdName)
         {
@@ -76,7 +74,6 @@ namespace BRARENEX.Web.Controllers
             return View(model);
         }
 
-        /// <summary>Stores a new cron job, or updates the one of the model's CronJobId.</summary>
         [HttpPost]
         public ActionResult CreateCronJob(CronJobModel model)
         {
@@ -107,7 +104,7 @@ namespace BRARENEX.Web.Controllers
             return string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
         }
 
-        /// <summary>Undoes the view's JavaScript escape(): %uXXXX, and %XX as Latin-1; escape() leaves '+' as it is.</summary>
+        // Undoes the view's JavaScript escape(): %uXXXX, and %XX as Latin-1; escape() leaves '+' as it is.
         private static string Unescape(string value)
         {
             return HttpUtility.UrlDecode(value?.Replace("+", "%2B"), Encoding.GetEncoding("iso-8859-1"));

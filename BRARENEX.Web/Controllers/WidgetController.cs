@@ -8,7 +8,6 @@ namespace BRARENEX.Web.Controllers
 {
     public class WidgetController : BaseController
     {
-        /// <summary>The control-panel summary widget: the quota resources consumed by the current user's subscriptions.</summary>
         public ActionResult CPSummary()
         {
             var user = SessionObjects.CurrentUser;

@@ -8,7 +8,6 @@ using Newtonsoft.Json.Linq;
 
 namespace BRARENEX.Core.DBAccess
 {
-    /// <summary>The panel's database: one JSON file (appSettings "DataFile", or the BRARENEX_DATA environment variable), a section per table.</summary>
     public static class DBOperations
     {
         private static readonly object Sync = new object();
@@ -50,7 +49,6 @@ namespace BRARENEX.Core.DBAccess
             }
         }
 
-        /// <summary>Keeps the current customer's id (the "clid" query value or session entry) in a cookie for the pages that follow.</summary>
         public static void AddClidIntoCookies()
         {
             var context = HttpContext.Current;

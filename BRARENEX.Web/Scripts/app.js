@@ -5,7 +5,6 @@
 (function ($, window) {
     'use strict';
 
-    /** Loads a page of a grid (link in a Grid's pager or sort header, or a list's Pagination) into that grid. */
     function loadGridPage($link) {
         var $pager = $link.closest('.grid-pages');
         var $grid = $link.closest('.grid');
@@ -43,7 +42,6 @@
         });
     }
 
-    /** Opens the modal dialog with the page at url. */
     function openDialog(url) {
         Layout.Loading(true);
         $('#ModelDialog .modal-content').load(url, function () {
@@ -79,7 +77,6 @@
             var $target = $(target || ($('#ModelDialog').is(':visible') ? '#ModelDialog .modal-content' : '#MainContent'));
             $target.attr('data-url', url).load(url);
         },
-        /** Reloads one part of the page from the address it came from. */
         RefreshWidget: function (selector) {
             var $widget = $(selector);
             var url = $widget.closest('[data-url]').attr('data-url') || window.location.href;
@@ -102,7 +99,6 @@
         MakeUrl: function (path) {
             return window._BaseUrl + String(path).replace(/^\//, '');
         },
-        /** Checks the password field just left against the panel's password rules and marks it when too weak. */
         CheckPasswordStrength: function () {
             var input = (window.event && window.event.target) || document.activeElement;
             var value = $(input).val() || '';
@@ -137,12 +133,10 @@
 
     window.ExchangeConfManager = function () {
         var self = this;
-        /** Binds paging and sorting of the Outlook Anywhere grid to its container, which ListServerChange reloads. */
         self.BindOutlookAnywhrGrid = function ($container) {
             self.gridContainer = $container;
             bindGrid($container);
         };
-        /** Reloads the grid container with the list of the server chosen in sender. */
         self.ListServerChange = function (sender, url) {
             var $container = self.gridContainer || $(sender).closest('.ibox').find('.GridContainer');
             Layout.Loading(true);
@@ -154,7 +148,6 @@
 
     window.ExchangeHybridBatchManager = function () {
         var self = this;
-        /** Binds paging and sorting of the endpoint batches grid to its container. */
         self.BindEndpointBatchGrid = function ($container) {
             self.gridContainer = $container;
             bindGrid($container);
@@ -162,7 +155,6 @@
     };
 
     window.Office365SubscriptionsManager = function () {
-        /** Opens the subscription of sender's grid row in the dialog. */
         this.EditOffice365Subscription = function (sender) {
             var id = $(sender).closest('tr').attr('data-O365SubscriptionId');
             openDialog(withQuery(Common.MakeUrl('Office365Subscriptions/EditSubscription'), 'subscriptionId', id));
@@ -179,7 +171,6 @@
     };
 
     window.LicenseManager = function () {
-        /** Shows the licence of the server chosen in sender. */
         this.OnServerChange = function (sender) {
             window.location.href = withQuery(Common.MakeUrl('License/SetLicenseKey'), 'serverId', $(sender).val());
         };

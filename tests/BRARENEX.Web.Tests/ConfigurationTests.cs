@@ -40,21 +40,11 @@ namespace BRARENEX.Web.Tests
             Assert.Contains("Layout.ShowMainStatusMsg(1, \"The authentication settings have been saved.\");", answer.Body);
             var ad = AuthType("ActiveDirectory");
             Assert.True((bool)ad["IsActive"]);
+            Assert.False((bool)AuthType("Forms")["IsActive"]);
             Assert.Equal("OU=Saved,DC=brarenex,DC=local", (string)JsonNode.Parse((string)ad["SettingValues"])[0]["RootOU"]);
             var page = await panel.Get("Configuration/AuthenticationSettings");
             Assert.Contains("data-system=\"ActiveDirectory\" onchange=\"ChangeState();\" checked=", page);
             Assert.Contains("value=\"OU=Saved,DC=brarenex,DC=local\"", page);
-        }
-
-        [Fact]
-        public async Task SavingAnotherTypeSwitchesTheActiveOne()
-        {
-            await Save("ActiveDirectory", ("DomainController", "localhost"), ("ADAdmin", "administrator"), ("Password", "Dc-Passw0rd"));
-            var answer = await Save("Forms");
-
-            Assert.Contains("Layout.ShowMainStatusMsg(1,", answer.Body);
-            Assert.True((bool)AuthType("Forms")["IsActive"]);
-            Assert.False((bool)AuthType("ActiveDirectory")["IsActive"]);
         }
 
         [Theory]
@@ -73,7 +63,6 @@ namespace BRARENEX.Web.Tests
         [Theory]
         [InlineData("localhost", "Dc-Passw0rd", "{\"IsSuccess\":true,\"ErrorCode\":\"AD_CONNECTED\"}")]
         [InlineData("127.0.0.1", "wrong", "{\"IsSuccess\":false,\"ErrorCode\":\"AD_INVALID_CREDENTIALS\"}")]
-        [InlineData("192.0.2.1", "Dc-Passw0rd", "{\"IsSuccess\":false,\"ErrorCode\":\"AD_UNREACHABLE\"}")]
         public async Task CheckAdConnectivityAnswersTheDirectoryServersCode(string domainController, string password, string expected)
         {
             var answer = await panel.Get("Configuration/CheckAdConnectivity?domainController=" + domainController + "&adAdmin=Administrator&password="

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
@@ -7,7 +6,6 @@ using Xunit;
 
 namespace BRARENEX.Web.Tests
 {
-    /// <summary>The Exchange screens, and the layout and grid partials they are drawn with.</summary>
     [Collection("panel")]
     public class ExchangeTests
     {
@@ -18,7 +16,6 @@ namespace BRARENEX.Web.Tests
             this.panel = panel;
         }
 
-        /// <summary>The markup of the grid row whose data attribute name has value.</summary>
         private static string Row(string html, string name, string value)
         {
             return Regex.Split(html, "(?=<tr )").Single(r => r.StartsWith("<tr ") && r.Contains("data-" + name + "=\"" + value + "\""));
@@ -133,21 +130,10 @@ namespace BRARENEX.Web.Tests
         [Fact]
         public async Task OutlookAnywherePageWithoutServersSaysSo()
         {
-            var saved = File.ReadAllText(panel.DataFile);
-            var data = panel.Data().AsObject();
-            data["ExchangeServers"] = new JsonArray();
-            File.WriteAllText(panel.DataFile, data.ToJsonString());
-            try
-            {
-                var html = await panel.Get("ExgConf/OutlookAnywhrIndex");
+            var html = await panel.WithData(data => data["ExchangeServers"] = new JsonArray(), () => panel.Get("ExgConf/OutlookAnywhrIndex"));
 
-                Assert.Contains("<option value=\"\">No server found</option>", html);
-                Assert.Contains("No Outlook Anywhere settings found for this server.", html);
-            }
-            finally
-            {
-                File.WriteAllText(panel.DataFile, saved);
-            }
+            Assert.Contains("<option value=\"\">No server found</option>", html);
+            Assert.Contains("No Outlook Anywhere settings found for this server.", html);
         }
 
         [Fact]

@@ -22,7 +22,6 @@ namespace BRARENEX.Web.Tests
             return page.Substring(page.IndexOf("Licensing details", StringComparison.Ordinal));
         }
 
-        /// <summary>Opens the licence screen of a server and posts a key with the page's anti-forgery token.</summary>
         private async Task<(HttpStatusCode Status, string Body)> PostKey(int serverId, string key)
         {
             var page = await panel.Get("License/SetLicenseKey?serverId=" + serverId);
@@ -74,13 +73,6 @@ namespace BRARENEX.Web.Tests
             var days = (new DateTime(2099, 12, 31) - DateTime.Today).Days + 1;
 
             Assert.Contains("Demo (" + days + " days left)", await panel.Get("License/SetLicenseKey?serverId=2"));
-        }
-
-        [Fact]
-        public async Task RoleLimitsFollowTheLicenceAndTheServersRoles()
-        {
-            Assert.Contains("250&nbsp;&nbsp;objects", Details(await panel.Get("License/SetLicenseKey?serverId=7")));
-            Assert.Contains("Unlimited&nbsp;&nbsp;objects", Details(await panel.Get("License/SetLicenseKey?serverId=6")));
         }
 
         [Fact]

@@ -160,7 +160,6 @@ namespace BRARENEX.Web.Tests
             Assert.DoesNotContain("AUDIO-CONF", offers);
         }
 
-        /// <summary>Opens the purchase form (token and cookie), then posts it with the given fields.</summary>
         private async Task<(HttpStatusCode, string)> Purchase(string subscriptionId, params (string, string)[] fields)
         {
             var form = await panel.Get(PurchaseForm + subscriptionId);

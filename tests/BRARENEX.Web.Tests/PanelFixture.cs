@@ -12,10 +12,9 @@ using Xunit;
 
 namespace BRARENEX.Web.Tests
 {
-    /// <summary>Starts the built panel through serve.sh on free ports with its own copy of the data, and talks HTTP to it.</summary>
     public sealed class PanelFixture : IDisposable
     {
-        private readonly string root;
+        public string Root { get; }
         private readonly string runDir;
         private readonly Dictionary<string, string> environment;
 
@@ -24,13 +23,13 @@ namespace BRARENEX.Web.Tests
 
         public PanelFixture()
         {
-            root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "serve.sh")))
-                root = Path.GetDirectoryName(root);
+            Root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(Root, "serve.sh")))
+                Root = Path.GetDirectoryName(Root);
             runDir = Path.Combine(Path.GetTempPath(), "brarenex-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(runDir);
             DataFile = Path.Combine(runDir, "hc.json");
-            File.Copy(Path.Combine(root, "BRARENEX.Web", "App_Data", "hc.json"), DataFile);
+            File.Copy(Path.Combine(Root, "BRARENEX.Web", "App_Data", "hc.json"), DataFile);
             var port = FreePort();
             environment = new Dictionary<string, string>
             {
@@ -62,16 +61,31 @@ namespace BRARENEX.Web.Tests
             return (response.StatusCode, await response.Content.ReadAsStringAsync());
         }
 
-        /// <summary>The anti-forgery token of a form page (its cookie is kept by the client).</summary>
         public static string AntiForgeryToken(string page)
         {
             return Regex.Match(page, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
         }
 
-        /// <summary>The test's copy of the panel's data, as it stands now.</summary>
         public JsonNode Data()
         {
             return JsonNode.Parse(File.ReadAllText(DataFile));
+        }
+
+        // Runs a request against the data changed for it, then puts the data back.
+        public async Task<string> WithData(Action<JsonObject> change, Func<Task<string>> request)
+        {
+            var original = File.ReadAllText(DataFile);
+            var data = JsonNode.Parse(original).AsObject();
+            change(data);
+            File.WriteAllText(DataFile, data.ToJsonString());
+            try
+            {
+                return await request();
+            }
+            finally
+            {
+                File.WriteAllText(DataFile, original);
+            }
         }
 
         public void Dispose()
@@ -83,7 +97,7 @@ namespace BRARENEX.Web.Tests
 
         private int Serve(string command)
         {
-            var start = new ProcessStartInfo("bash", new[] { Path.Combine(root, "serve.sh"), command }) { UseShellExecute = false };
+            var start = new ProcessStartInfo("bash", new[] { Path.Combine(Root, "serve.sh"), command }) { UseShellExecute = false };
             foreach (var pair in environment)
                 start.Environment[pair.Key] = pair.Value;
             using var process = Process.Start(start);

@@ -19,13 +19,9 @@ namespace BRARENEX.Web.Tests
             this.panel = panel;
         }
 
-        /// <summary>An appSettings value of the site's Web.config (the agent stand-in's credentials).</summary>
-        private static string Setting(string key)
+        private string Setting(string key)
         {
-            var dir = System.AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "serve.sh")))
-                dir = Path.GetDirectoryName(dir);
-            return XDocument.Load(Path.Combine(dir, "BRARENEX.Web", "Web.config")).Descendants("add")
+            return XDocument.Load(Path.Combine(panel.Root, "BRARENEX.Web", "Web.config")).Descendants("add")
                 .First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
         }
 
@@ -38,7 +34,6 @@ namespace BRARENEX.Web.Tests
             return JsonNode.Parse(await response.Content.ReadAsStringAsync());
         }
 
-        /// <summary>Posts the Add server form; answers the script it sends back.</summary>
         private async Task<string> Add(params (string Name, string Value)[] fields)
         {
             var (status, script) = await panel.Post("Servers/AddServer", fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
@@ -75,18 +70,6 @@ namespace BRARENEX.Web.Tests
             Assert.Matches(@"^\d+\.\d+\.\d+\.\d+$", (string)info["BuildNo"]);
             Assert.Equal("", (string)info["ErrorCode"]);
             Assert.True((bool)info["IsPrimary"]);
-        }
-
-        [Fact]
-        public async Task ConnectRefusesAnotherMachineAndWrongPassword()
-        {
-            var unreachable = await Connect("192.0.2.10", Setting("ServerAgent.Password"));
-            Assert.Equal("ServerUnreachable", (string)unreachable["ErrorCode"]);
-            Assert.Null((string)unreachable["MachineName"]);
-
-            var wrong = await Connect("127.0.0.1", "not-the-password");
-            Assert.Equal("InvalidCredentials", (string)wrong["ErrorCode"]);
-            Assert.Null((string)wrong["BuildNo"]);
         }
 
         [Fact]

@@ -84,7 +84,7 @@ namespace BRARENEX.Web.Tests
         public async Task DailyBandwidthShowsOnlyTheCurrentMonthsDays()
         {
             var month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            var html = await EditedData.With(panel, data =>
+            var html = await panel.WithData(data =>
             {
                 var stats = data["VmUsageStats"].AsArray();
                 stats.Add(Bandwidth(month.AddDays(-1), 70));

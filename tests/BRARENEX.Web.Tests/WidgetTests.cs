@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
@@ -37,7 +35,7 @@ namespace BRARENEX.Web.Tests
         [Fact]
         public async Task RowsFollowTheResourcesAndALoneGeneralCardTakesTheWholeRow()
         {
-            var rows = await EditedData.With(panel, data => data["CurrentUserId"] = 2, () => panel.Get("Widget/CPSummary"));
+            var rows = await panel.WithData(data => data["CurrentUserId"] = 2, () => panel.Get("Widget/CPSummary"));
 
             Assert.Equal(new[]
             {
@@ -54,7 +52,7 @@ namespace BRARENEX.Web.Tests
         [InlineData(2, "No subscription found", null)]
         public async Task WithoutResourcesTheWarningDependsOnServerPermission(int userId, string heading, string link)
         {
-            var html = await EditedData.With(panel, data =>
+            var html = await panel.WithData(data =>
             {
                 data["CurrentUserId"] = userId;
                 data["HostingSubscriptions"] = new JsonArray();
@@ -73,26 +71,6 @@ namespace BRARENEX.Web.Tests
                 .Where(cards => cards.Count > 0)
                 .Select(cards => cards[0].Groups[1].Value + "|" + string.Join("|", cards.Select(c => c.Groups[2].Value + "=" + c.Groups[3].Value)))
                 .ToArray();
-        }
-    }
-
-    /// <summary>Runs a request against the test's data copy changed for it, then puts the data back.</summary>
-    internal static class EditedData
-    {
-        public static async Task<string> With(PanelFixture panel, Action<JsonObject> change, Func<Task<string>> request)
-        {
-            var original = File.ReadAllText(panel.DataFile);
-            var data = JsonNode.Parse(original).AsObject();
-            change(data);
-            File.WriteAllText(panel.DataFile, data.ToJsonString());
-            try
-            {
-                return await request();
-            }
-            finally
-            {
-                File.WriteAllText(panel.DataFile, original);
-            }
         }
     }
 }

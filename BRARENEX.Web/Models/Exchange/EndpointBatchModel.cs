@@ -2,7 +2,6 @@ using System;
 
 namespace BRARENEX.Web.Models.Exchange
 {
-    /// <summary>A migration batch of an Exchange hybrid endpoint (data "ExchangeHybridBatches").</summary>
     public class EndpointBatchModel
     {
         public int BatchId { get; set; }

@@ -3,7 +3,6 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Models.Exchange
 {
-    /// <summary>The organizations of one Exchange server role with their sync state, one page of them.</summary>
     public class OrganizationsSyncModel : PagedListModel
     {
         public int ServerRoleId { get; set; }

@@ -1,6 +1,5 @@
 namespace BRARENEX.Web.Models.Exchange
 {
-    /// <summary>The Outlook Anywhere settings of one virtual directory of an Exchange server (data "OutlookAnywhere").</summary>
     public class OutlookAnywhereModel
     {
         public int ExgServerId { get; set; }
@@ -11,7 +10,6 @@ namespace BRARENEX.Web.Models.Exchange
         public bool SSLOffloading { get; set; }
     }
 
-    /// <summary>An Exchange server that the Outlook Anywhere screen offers (data "ExchangeServers").</summary>
     public class ExchangeServerModel
     {
         public int ExgServerId { get; set; }

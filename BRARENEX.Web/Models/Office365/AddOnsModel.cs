@@ -5,7 +5,6 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Models.Office365
 {
-    /// <summary>The add-on offers that a subscription can take.</summary>
     public class AddOnsModel : PagedListModel
     {
         public int OrganizationId { get; set; }
@@ -29,7 +28,6 @@ namespace BRARENEX.Web.Models.Office365
         }
     }
 
-    /// <summary>The add-on subscriptions that a subscription holds.</summary>
     public class SubscribedAddOnsModel : PagedListModel
     {
         public int OrganizationId { get; set; }
@@ -62,7 +60,6 @@ namespace BRARENEX.Web.Models.Office365
         public string ParentOfferId { get; set; }
     }
 
-    /// <summary>The purchase form: the add-on offers of the subscription's offer.</summary>
     public class Office365OfferAddOnsModel : TemplateModel
     {
         public List<AddOnOfferModel> AddOnOffers { get; set; } = new List<AddOnOfferModel>();

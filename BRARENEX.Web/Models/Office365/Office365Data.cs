@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 
 namespace BRARENEX.Web.Models.Office365
 {
-    /// <summary>The Office 365 sections of the data: customers, subscriptions (an add-on subscription names its parent), add-on offers and upgrade offers.</summary>
     public static class Office365Data
     {
         public static string CustomerName(int organizationId)
@@ -15,7 +14,6 @@ namespace BRARENEX.Web.Models.Office365
             return customer == null ? "" : customer.OrganizationName;
         }
 
-        /// <summary>The organization's subscription, or null when the organization holds no such subscription.</summary>
         public static SubscriptionModel Subscription(int organizationId, int subscriptionId)
         {
             return Subscriptions().Find(s => s.O365SubscriptionId == subscriptionId && s.OrganizationId == organizationId);
@@ -31,7 +29,6 @@ namespace BRARENEX.Web.Models.Office365
             return Subscriptions().FindAll(s => s.ParentSubscriptionId == subscriptionId);
         }
 
-        /// <summary>The add-on offers of the subscription's offer.</summary>
         public static List<AddOnOfferModel> AddOnOffers(SubscriptionModel subscription)
         {
             return DBOperations.Get<AddOnOfferModel>("Office365AddOnOffers").FindAll(o => o.ParentOfferId == subscription.OfferId);
@@ -42,8 +39,6 @@ namespace BRARENEX.Web.Models.Office365
             return DBOperations.Get<UpgradeOfferModel>("Office365OfferUpgrades").FindAll(o => o.FromOfferId == subscription.OfferId);
         }
 
-        /// <summary>Records an order that the partner service took: a new add-on subscription of the subscription for each
-        /// ordered add-on, or the new quantity of the add-on subscription that it already holds.</summary>
         public static void RecordAddOnPurchase(SubscriptionModel subscription, IEnumerable<AddOnOrderLine> lines)
         {
             var rows = DBOperations.Get<JObject>("Office365Subscriptions");

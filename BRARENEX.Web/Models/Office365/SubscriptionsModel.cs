@@ -4,7 +4,6 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Models.Office365
 {
-    /// <summary>An organization's Office 365 subscriptions (or a subscription's add-on subscriptions), one page of them.</summary>
     public class SubscriptionsModel : PagedListModel
     {
         public List<SubscriptionModel> Subscriptions { get; set; } = new List<SubscriptionModel>();
@@ -33,7 +32,6 @@ namespace BRARENEX.Web.Models.Office365
     public class UpgradeOfferModel
     {
         public string FromOfferId { get; set; }
-        public string OfferId { get; set; }
         public string OfferName { get; set; }
         public string Description { get; set; }
     }

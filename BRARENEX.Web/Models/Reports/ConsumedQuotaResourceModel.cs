@@ -1,6 +1,5 @@
 namespace BRARENEX.Web.Models.Reports
 {
-    /// <summary>How much of one quota resource the current user's subscriptions consume.</summary>
     public class ConsumedQuotaResourceModel
     {
         public string ResourceName { get; set; }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace BRARENEX.Web.Models.Roles
 {
-    /// <summary>A server role of the panel (data "Roles"); RoleType is the kind of server that can hold it.</summary>
     public class RoleModel
     {
         public int RoleId { get; set; }

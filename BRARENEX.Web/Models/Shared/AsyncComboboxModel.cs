@@ -1,6 +1,5 @@
 namespace BRARENEX.Web.Models.Shared
 {
-    /// <summary>What the AsyncCombobox partial renders: a select filled from Url's JSON (AyncComboboxDataOptionModel rows).</summary>
     public class AsyncComboboxModel
     {
         public string Id { get; set; }

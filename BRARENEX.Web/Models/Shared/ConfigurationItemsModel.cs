@@ -7,7 +7,6 @@ namespace BRARENEX.Web.Models.Shared
         public List<ConfigurationItemModel> ConfigurationItems { get; set; } = new List<ConfigurationItemModel>();
     }
 
-    /// <summary>One setting of the panel: its name, label, input type and value.</summary>
     public class ConfigurationItemModel
     {
         public string Name { get; set; }

@@ -11,7 +11,6 @@ namespace BRARENEX.Web.Models.Shared
         Dynamic
     }
 
-    /// <summary>What the Grid, GridRows and GridColumns partials render.</summary>
     public class GridModel
     {
         public List<GridColumns> Columns { get; set; }
@@ -53,7 +52,6 @@ namespace BRARENEX.Web.Models.Shared
         public int PageSize { get; set; }
     }
 
-    /// <summary>A paged, sorted list as the list screens receive it.</summary>
     public class PagedListModel : TemplateModel
     {
         public int TotalRecords { get; set; }

@@ -1,6 +1,5 @@
 namespace BRARENEX.Web.Models.Shared
 {
-    /// <summary>The password rules of the panel (data section "PasswordComplexity"), handed to the browser script.</summary>
     public class PasswordComplexityModel
     {
         public int AlphaCharacter { get; set; }
@@ -11,7 +10,6 @@ namespace BRARENEX.Web.Models.Shared
         public int UppercaseAlphaCharacter { get; set; }
     }
 
-    /// <summary>What the Browse editor's pop-up is asked to show.</summary>
     public class BrowseModel
     {
         public string BasePath { get; set; }

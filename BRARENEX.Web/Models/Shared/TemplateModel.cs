@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace BRARENEX.Web.Models.Shared
 {
-    /// <summary>The base of the page models: what the layout shows above the page.</summary>
     public class TemplateModel
     {
         public string Title { get; set; }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace BRARENEX.Web.Models.Virtualization
 {
-    /// <summary>One virtual machine usage figure: the day (or month) and the average, lowest and highest use in it.</summary>
     public class VmResourceStatModel
     {
         public string DateText { get; set; }

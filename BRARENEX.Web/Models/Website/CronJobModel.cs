@@ -3,7 +3,6 @@ using BRARENEX.Web.Models.Shared;
 
 namespace BRARENEX.Web.Models.Website
 {
-    /// <summary>A website's cron job: the script to run, who is told, and when (minute, hour, day, month, week day).</summary>
     public class CronJobModel : TemplateModel
     {
         public int CronJobId { get; set; }
@@ -20,7 +19,6 @@ namespace BRARENEX.Web.Models.Website
         public string CJWeekDay { get; set; } = "*";
     }
 
-    /// <summary>Where the WebsiteBrowse editor looks for the website's files.</summary>
     public class WebsiteFilesSearchModel
     {
         public string BasePath { get; set; }

@@ -8,10 +8,8 @@ using BRARENEX.Web.Stubs;
 
 namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
 {
-    /// <summary>A subscription's add-on subscriptions, and the purchase of add-ons through the partner service.</summary>
     public class Office365SubscriptionsController : BaseController
     {
-        /// <summary>The subscription's add-on subscriptions, one page; only the row O365SubscriptionId when given (refreshRow=true).</summary>
         public ActionResult ListAddOns(int organizationId, int subscriptionId, int? o365SubscriptionId, SubscriptionsModel model)
         {
             if (Office365Data.Subscription(organizationId, subscriptionId) == null)
@@ -23,7 +21,6 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
             return PartialView(model);
         }
 
-        /// <summary>The purchase form: each add-on offer of the subscription, those already held checked.</summary>
         public ActionResult PurchaseAddOns(int organizationId, int subscriptionId)
         {
             var subscription = Office365Data.Subscription(organizationId, subscriptionId);
@@ -36,7 +33,6 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
             return PartialView(new Office365OfferAddOnsModel { AddOnOffers = Office365Data.AddOnOffers(subscription) });
         }
 
-        /// <summary>Orders the chosen offers ("ResourceIds[]", each with its "Qty{offer id}") through the partner service, and records them.</summary>
         [HttpPost]
         [ValidateAntiForgeryToken]
         public ActionResult PurchaseAddOns(int organizationId, int subscriptionId, FormCollection form)
