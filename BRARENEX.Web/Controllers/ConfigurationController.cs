@@ -53,10 +53,5 @@ namespace BRARENEX.Web.Controllers
         {
             return PartialView(new ConfigurationItemsModel { ConfigurationItems = DBOperations.Get<ConfigurationItemModel>("AuthSettingSection") });
         }
-
-        private ActionResult Result(bool success, string message)
-        {
-            return JavaScript(ServerRolesController.ResultScript(success, message, false, false));
-        }
     }
 }

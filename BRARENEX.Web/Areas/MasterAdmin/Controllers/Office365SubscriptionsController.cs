@@ -42,17 +42,17 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
                 return HttpNotFound();
             var chosen = form.GetValues("ResourceIds[]") ?? new string[0];
             if (chosen.Length == 0)
-                return Refuse(Localizer.T(null, "office365purchaseaddons", "NoAddOnChosen"));
+                return Result(false, Localizer.T(null, "office365purchaseaddons", "NoAddOnChosen"));
             var offers = Office365Data.AddOnOffers(subscription);
             var order = new List<AddOnOrderLine>();
             foreach (var offerId in chosen.Distinct())
             {
                 var offer = offers.Find(o => o.AddOnOfferId == offerId);
                 if (offer == null)
-                    return Refuse(string.Format(Localizer.T(null, "office365purchaseaddons", "UnknownAddOn"), offerId));
+                    return Result(false, string.Format(Localizer.T(null, "office365purchaseaddons", "UnknownAddOn"), offerId));
                 int quantity;
                 if (!int.TryParse(form["Qty" + offerId], out quantity) || quantity < offer.MinQuantity)
-                    return Refuse(string.Format(Localizer.T(null, "office365purchaseaddons", "QuantityBelowMinimum"), offer.AddOnOfferName, offer.MinQuantity));
+                    return Result(false, string.Format(Localizer.T(null, "office365purchaseaddons", "QuantityBelowMinimum"), offer.AddOnOfferName, offer.MinQuantity));
                 order.Add(new AddOnOrderLine { Offer = offer, Quantity = quantity });
             }
             try
@@ -61,15 +61,10 @@ namespace BRARENEX.Web.Areas.MasterAdmin.Controllers
             }
             catch (PartnerServiceException e)
             {
-                return Refuse(e.Message);
+                return Result(false, e.Message);
             }
             Office365Data.RecordAddOnPurchase(subscription, order);
-            return JavaScript(ServerRolesController.ResultScript(true, Localizer.T(null, "office365purchaseaddons", "AddOnsPurchased"), false, false));
-        }
-
-        private ActionResult Refuse(string message)
-        {
-            return JavaScript(ServerRolesController.ResultScript(false, message, false, false));
+            return Result(true, Localizer.T(null, "office365purchaseaddons", "AddOnsPurchased"));
         }
     }
 }
