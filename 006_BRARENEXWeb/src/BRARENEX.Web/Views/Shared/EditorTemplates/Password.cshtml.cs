@@ -70,7 +70,7 @@ WriteLiteral("\r\n");
 
             
             #line 78 "..\..\Views\Shared\EditorTemplates\Password.cshtml"
-Write(Html.Password("", ViewData.TemplateInfo.FormattedModelValue, new { autocomplete = "off", @class = "form-control mandatory " + classToApply, @value = Model, onfocusout = passwordStrnengthFunction, @placeholder = htmlAttr }));
+Write(Html.Password("", null, new { autocomplete = "off", @class = "form-control mandatory " + classToApply, onfocusout = passwordStrnengthFunction, @placeholder = htmlAttr }));
 
             
             #line default
