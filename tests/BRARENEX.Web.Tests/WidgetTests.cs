@@ -27,8 +27,8 @@ namespace BRARENEX.Web.Tests
                 // the three largest Office 365 resources; the larger system one is skipped
                 "col-lg-4|Office 365 E3=25|Microsoft 365 Business Standard=12|Exchange Online (Plan 1)=8",
                 "col-lg-3|Hyper-V virtual machines=2|Hard drive size=120|RAM size=8|CPU cores=4",
-                // four general cards share the row; websites of both subscriptions add up, databases are SQL Server + MySQL
-                "col-lg-3|Websites=4|DNS zones=2|Mail domains=2|Databases=3"
+                // four general cards share the row; websites and databases (SQL Server + MySQL) of both subscriptions add up
+                "col-lg-3|Websites=4|DNS zones=2|Mail domains=2|Databases=5"
             }, rows);
         }
 

@@ -131,7 +131,7 @@ namespace ASP
             if (HasResource(resources, "sqlserverdb") || HasResource(resources, "mysqldb"))
             {
                 generalCount++;
-                databaseTotal = FirstQuantity(resources, "sqlserverdb") + FirstQuantity(resources, "mysqldb");
+                databaseTotal = Sum(resources, "sqlserverdb") + Sum(resources, "mysqldb");
                 hasDatabases = true;
             }
 
