@@ -19,6 +19,7 @@ namespace BRARENEX.Web.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult SaveAuthenticationSettings(string AuthType, string ExistingValues)
         {
             var types = DBOperations.Get<AuthSettingModel>("AuthSettings");
@@ -43,10 +44,12 @@ namespace BRARENEX.Web.Controllers
             return Result(true, Localizer.T(null, "auth-settings", "SettingsSaved"));
         }
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult CheckAdConnectivity(string domainController, string adAdmin, string password)
         {
             var code = DirectoryServer.Bind(domainController, adAdmin, password);
-            return Json(new { IsSuccess = code == DirectoryServer.Connected, ErrorCode = code }, JsonRequestBehavior.AllowGet);
+            return Json(new { IsSuccess = code == DirectoryServer.Connected, ErrorCode = code });
         }
 
         public ActionResult GetAuthSettingSection()

@@ -65,10 +65,27 @@ namespace BRARENEX.Web.Tests
         [InlineData("127.0.0.1", "wrong", "{\"IsSuccess\":false,\"ErrorCode\":\"AD_INVALID_CREDENTIALS\"}")]
         public async Task CheckAdConnectivityAnswersTheDirectoryServersCode(string domainController, string password, string expected)
         {
-            var answer = await panel.Get("Configuration/CheckAdConnectivity?domainController=" + domainController + "&adAdmin=Administrator&password="
-                + password + "&rootOu=OU%3DHosting&authType=ActiveDirectory");
+            var answer = await panel.Post("Configuration/CheckAdConnectivity", await WithToken(("domainController", domainController),
+                ("adAdmin", "Administrator"), ("password", password), ("rootOu", "OU=Hosting"), ("authType", "ActiveDirectory")));
 
-            Assert.Equal(expected, answer);
+            Assert.Equal(expected, answer.Body);
+        }
+
+        [Fact]
+        public async Task SaveAndConnectivityCheckTakeOnlyAPostWithThePagesToken()
+        {
+            var before = panel.Data()["AuthSettings"].ToJsonString();
+            var fields = new Dictionary<string, string>
+            {
+                ["AuthType"] = "ActiveDirectory", ["ExistingValues"] = "", ["DomainController"] = "localhost", ["ADAdmin"] = "administrator",
+                ["Password"] = "Dc-Passw0rd", ["domainController"] = "localhost", ["adAdmin"] = "administrator", ["password"] = "Dc-Passw0rd"
+            };
+
+            Assert.True((int)(await panel.Post("Configuration/SaveAuthenticationSettings", fields)).Status >= 400);
+            Assert.Equal(before, panel.Data()["AuthSettings"].ToJsonString());
+            Assert.True((int)(await panel.Post("Configuration/CheckAdConnectivity", fields)).Status >= 400);
+            var get = await panel.Client.GetAsync("Configuration/CheckAdConnectivity?domainController=localhost&adAdmin=administrator&password=Dc-Passw0rd");
+            Assert.False(get.IsSuccessStatusCode);
         }
 
         [Fact]
@@ -91,11 +108,18 @@ namespace BRARENEX.Web.Tests
             Assert.Contains("<input checked=\"checked\" id=\"RememberMe\" name=\"RememberMe\" type=\"checkbox\"", section);
         }
 
-        private Task<(HttpStatusCode Status, string Body)> Save(string authType, params (string Name, string Value)[] fields)
+        private async Task<(HttpStatusCode Status, string Body)> Save(string authType, params (string Name, string Value)[] fields)
         {
-            var form = new List<KeyValuePair<string, string>> { new("AuthType", authType), new("ExistingValues", "") };
+            return await panel.Post("Configuration/SaveAuthenticationSettings", await WithToken(new[] { ("AuthType", authType), ("ExistingValues", "") }.Concat(fields).ToArray()));
+        }
+
+        // The fields with the anti-forgery token of the settings page, as its forms send them.
+        private async Task<List<KeyValuePair<string, string>>> WithToken(params (string Name, string Value)[] fields)
+        {
+            var token = PanelFixture.AntiForgeryToken(await panel.Get("Configuration/AuthenticationSettings"));
+            var form = new List<KeyValuePair<string, string>> { new("__RequestVerificationToken", token) };
             form.AddRange(fields.Select(f => new KeyValuePair<string, string>(f.Name, f.Value)));
-            return panel.Post("Configuration/SaveAuthenticationSettings", form);
+            return form;
         }
 
         private JsonNode AuthType(string systemName)
