@@ -3317,7 +3317,7 @@ WriteLiteral("\";\r\n    var _skype_persistant_delete = \"");
 
             
             #line 384 "..\..\Views\Scripts\Main.js.cshtml"
-                 Write(Html.Raw(Localizer.T(Html,"client-msgs","skypedpp_delete_JS1")));
+                 Write(Html.Raw(Localizer.T(Html,"client-msgs","skypepersistant_delete_JS1")));
 
             
             #line default
