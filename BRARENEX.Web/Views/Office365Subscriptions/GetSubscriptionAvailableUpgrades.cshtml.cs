@@ -25,35 +25,12 @@ namespace ASP
     #line default
     #line hidden
     
-    #line 1 "..\..\Views\Office365Subscriptions\GetSubscriptionAvailableUpgrades.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 2 "..\..\Views\Office365Subscriptions\GetSubscriptionAvailableUpgrades.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 4 "..\..\Views\Office365Subscriptions\GetSubscriptionAvailableUpgrades.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 3 "..\..\Views\Office365Subscriptions\GetSubscriptionAvailableUpgrades.cshtml"
-    using BRARENEX.Web.Models.Shared;
-    
-    #line default
-    #line hidden
-    
     #line 6 "..\..\Views\Office365Subscriptions\GetSubscriptionAvailableUpgrades.cshtml"
     using BRARENEX.Web.Common.Enums;
     
     #line default
     #line hidden
     
-    using BRARENEX.Web.Common;
-    using BRARENEX.Web.Models.Shared;
     using BRARENEX.Web.Controllers;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Mvc", "4.0.0.1")]

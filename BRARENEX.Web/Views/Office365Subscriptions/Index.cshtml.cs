@@ -22,31 +22,6 @@ namespace ASP
     #line default
     #line hidden
     
-    #line 7 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 8 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 9 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 1 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 10 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
     #line 11 "..\..\Views\Office365Subscriptions\Index.cshtml"
     using BRARENEX.Web.Common;
     
@@ -59,34 +34,8 @@ namespace ASP
     #line default
     #line hidden
     
-    #line 2 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 12 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
     #line 3 "..\..\Views\Office365Subscriptions\Index.cshtml"
     using System.IO.Compression;
-    
-    #line default
-    #line hidden
-    
-    #line 13 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 14 "..\..\Views\Office365Subscriptions\Index.cshtml"
-    using BRARENEX.Web.Models.Shared;
-    
-    #line default
-    #line hidden
-    
-    #line 15 "..\..\Views\Office365Subscriptions\Index.cshtml"
     
     #line default
     #line hidden

@@ -31,71 +31,14 @@ namespace ASP
     #line default
     #line hidden
     
-    #line 5 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 8 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 9 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
     #line 10 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
     using BRARENEX.Web.Common;
     
     #line default
     #line hidden
     
-    #line 1 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
     #line 4 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
     using System.Data.Linq;
-    
-    #line default
-    #line hidden
-    
-    #line 2 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 11 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 3 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using System.Linq;
-    
-    #line default
-    #line hidden
-    
-    #line 12 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 14 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    
-    #line default
-    #line hidden
-    
-    #line 17 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
-    using BRARENEX.Web.Common;
-    
-    #line default
-    #line hidden
-    
-    #line 15 "..\..\Views\Office365Subscriptions\ListSubscriptions.cshtml"
     
     #line default
     #line hidden

@@ -6,10 +6,6 @@ namespace ASP
     using System;
     using System.Collections.Generic;
     
-    #line 126 "..\..\Views\Websites\AddCronJob.cshtml"
-    
-    #line default
-    #line hidden
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;

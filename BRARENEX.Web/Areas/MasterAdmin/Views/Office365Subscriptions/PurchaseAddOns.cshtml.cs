@@ -25,12 +25,6 @@ namespace ASP {
     
     #line default
     #line hidden
-    using System.Web.Mvc.Html;
-    
-    #line 3 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-    
-    #line default
-    #line hidden
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Areas/MasterAdmin/Views/Office365Subscriptions/PurchaseAddOns.cshtml")]
