@@ -34,13 +34,13 @@ namespace ASP
             
             #line 41 "..\..\Views\Shared\EditorTemplates\Password.cshtml"
   
-    object htmlAttr = "";
+    object placeholder = "";
     bool addpasswordstrength = false;
     string classToApply = "";
 
     if (ViewData.ContainsKey("placeholder"))
     {
-        htmlAttr = ViewData["placeholder"];
+        placeholder = ViewData["placeholder"];
     }
     if (ViewData.ContainsKey("addpasswordstrength"))
     {
@@ -53,14 +53,14 @@ namespace ASP
     {
         classToApply = Convert.ToString(ViewData["classToApply"]);
     }
-    string passwordStrnengthFunction = "void(0);";
+    string passwordStrengthFunction = "void(0);";
     if (addpasswordstrength == true)
     {
-        passwordStrnengthFunction = " Common.CheckPasswordStrength(); ";
+        passwordStrengthFunction = " Common.CheckPasswordStrength(); ";
     }
     
-    var tempName = ViewData.TemplateInfo.HtmlFieldPrefix;
-    tempName = tempName.Replace('.', '_');
+    var fieldId = ViewData.TemplateInfo.HtmlFieldPrefix;
+    fieldId = fieldId.Replace('.', '_');
 
 #line default
 #line hidden
@@ -70,7 +70,7 @@ WriteLiteral("\r\n");
 
             
             #line 78 "..\..\Views\Shared\EditorTemplates\Password.cshtml"
-Write(Html.Password("", null, new { autocomplete = "off", @class = "form-control mandatory " + classToApply, onfocusout = passwordStrnengthFunction, @placeholder = htmlAttr }));
+Write(Html.Password("", null, new { autocomplete = "off", @class = "form-control mandatory " + classToApply, onfocusout = passwordStrengthFunction, @placeholder = placeholder }));
 
             
             #line default
@@ -78,7 +78,7 @@ Write(Html.Password("", null, new { autocomplete = "off", @class = "form-control
             WriteLiteral("\r\n<script>\r\n    \n    $(function () {\r\n        $(\'#");
             
             #line 82 "..\..\Views\Shared\EditorTemplates\Password.cshtml"
-      Write(tempName);
+      Write(fieldId);
 
             
             #line default

@@ -47,13 +47,13 @@ namespace ASP
             btnEdit.Image = "";
             Buttons.Add(btnEdit);
 
-            ButtonModel btnEndDisable = new ButtonModel();
-            btnEndDisable.Name = "btnEnDisable";
-            btnEndDisable.DisplayText = "Obj.IsActive  == true ?  \"" + Localizer.T(Html, "list-Subscriptions", "Suspend") + "\"  : \"" + Localizer.T(Html, "list-Subscriptions", "Activate") + "\"";
-            btnEndDisable.EvalDisplayText = true;
-            btnEndDisable.Onclick = "Office365Subscriptions.ChangeActivationStatus(this, 'add-on');";    
-            btnEndDisable.Image = "DisableIcon.png";
-            Buttons.Add(btnEndDisable);
+            ButtonModel btnEnDisable = new ButtonModel();
+            btnEnDisable.Name = "btnEnDisable";
+            btnEnDisable.DisplayText = "Obj.IsActive  == true ?  \"" + Localizer.T(Html, "list-Subscriptions", "Suspend") + "\"  : \"" + Localizer.T(Html, "list-Subscriptions", "Activate") + "\"";
+            btnEnDisable.EvalDisplayText = true;
+            btnEnDisable.Onclick = "Office365Subscriptions.ChangeActivationStatus(this, 'add-on');";    
+            btnEnDisable.Image = "DisableIcon.png";
+            Buttons.Add(btnEnDisable);
 
             WriteLiteral("\r\n\r\n\r\n");
 
