@@ -33,11 +33,6 @@ WriteLiteral("\r\n");
 
     List<VmResourceStatModel> list = (List<VmResourceStatModel>)ViewBag.ConsumedResources;
     VmResourceStatsListModel model = new VmResourceStatsListModel();
-    if (ViewBag.GraphType != null)
-    {
-        string graphType = ViewBag.GraphType;
-    }
-
     if (list != null && list.Count > 0)
     {
         if (list != null && list.Any())

@@ -32,31 +32,26 @@ namespace ASP {
 WriteLiteral("\r\n");
 
             
-            #line 7 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 7 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
             
             
             #line default
             #line hidden
             
-            #line 7 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 7 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
  
     var stats = (List<VmResourceStatModel>)ViewBag.ConsumedResources;
 
     VmResourceStatsListModel vmDiskIoStatsListModel = new VmResourceStatsListModel();
 
-    if (ViewBag.GraphType != null)
+    if (stats != null && stats.Count > 0)
     {
-        string graphType = ViewBag.GraphType;
-    }
-
-    if (stats != null && stats.Count > 0 && stats != null && stats.Any())
-    {
-        var dates = stats.Select(k => new VmResourceStatModel
+        var records = stats.Select(k => new VmResourceStatModel
         {
             DateText = k.DateText,
             AvgUsage = k.AvgUsage
         }).Reverse().ToList();
-        vmDiskIoStatsListModel.VmResourceStatRecords = dates;
+        vmDiskIoStatsListModel.VmResourceStatRecords = records;
         stats.Clear();
     }
 
@@ -67,7 +62,7 @@ WriteLiteral("\r\n");
 WriteLiteral("\r\n\r\n");
 
             
-            #line 37 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 37 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
             
             
             #line default
@@ -75,7 +70,7 @@ WriteLiteral("\r\n\r\n");
 WriteLiteral("            <div class=\"ibox-title\">\r\n                <h2>");
 
             
-            #line 39 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 39 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
                Write(Localizer.T(Html, "vm-dashboard", "IoUsageReport"));
 
             
@@ -94,7 +89,7 @@ WriteLiteral("\r\n        <div class=\"ibox-content\">\r\n            <div class
 ">\r\n            </div>\r\n        </div>\r\n\r\n<script>\r\n");
 
             
-            #line 95 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 95 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
       string label = "";
     if (vmDiskIoStatsListModel != null && vmDiskIoStatsListModel.VmResourceStatRecords.Count > 0)
     {
@@ -103,7 +98,7 @@ WriteLiteral("\r\n        <div class=\"ibox-content\">\r\n            <div class
     string[] LineBackGroundColor = new string[] { "rgba(26,179,148,1)", "rgba(28,132,198,1)", "rgba(248,172,89,1)", "rgba(209,209,209,1)", "rgba(147,153,200,1)", "rgba(111,236,209,1)", "rgba(69,154,208,1)", "rgba(237,85,101,1)", "rgba(248,172,89,1)", "rgba(72,195,170,1)", "rgba(251,190,123,1)" };
     string[] BackGroundColor = new string[] { "rgba(26,179,148,.6)", "rgba(28,132,198,.6)", "rgba(248,172,89,.6)", "rgba(209,209,209,.6)", "rgba(147,153,200,.6)", "rgba(111,236,209,.6)", "rgba(69,154,208,.6)", "rgba(237,85,101,.6)", "rgba(248,172,89,.6)", "rgba(72,195,170,.6)", "rgba(251,190,123,.6)" };
 
-    string dataSets = " label: \"{0}\", backgroundColor: '{1}',borderColor: \"{2}\",pointBackgroundColor: \"#fff\", pointBorderColor: \"{2}\",data: [{3}] ";
+    string datasetTemplate = " label: \"{0}\", backgroundColor: '{1}',borderColor: \"{2}\",pointBackgroundColor: \"#fff\", pointBorderColor: \"{2}\",data: [{3}] ";
 
     string datasets = "";
     int i = 0;
@@ -115,12 +110,12 @@ WriteLiteral("\r\n        <div class=\"ibox-content\">\r\n            <div class
 WriteLiteral("\r\n");
 
             
-            #line 110 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 110 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
      if (vmDiskIoStatsListModel != null && vmDiskIoStatsListModel.VmResourceStatRecords.Count > 0)
     {
         string usageValues = string.Join(",", vmDiskIoStatsListModel.VmResourceStatRecords.Select(x => x.AvgUsage));
         string IoDisk = Localizer.T(Html, "vm-dashboard", "IoDisk");
-        datasets = "{" + string.Format(dataSets, IoDisk, BackGroundColor[i], LineBackGroundColor[i], usageValues) + "}";
+        datasets = "{" + string.Format(datasetTemplate, IoDisk, BackGroundColor[i], LineBackGroundColor[i], usageValues) + "}";
     }
 
     
@@ -130,7 +125,7 @@ WriteLiteral("\r\n");
 WriteLiteral("\r\n\r\n\r\n\r\n\r\n        var diskIoData =\r\n        {\r\n            labels: [");
 
             
-            #line 120 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 120 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
                Write(Html.Raw(label));
 
             
@@ -139,7 +134,7 @@ WriteLiteral("\r\n\r\n\r\n\r\n\r\n        var diskIoData =\r\n        {\r\n     
 WriteLiteral("],\r\n            datasets: [");
 
             
-            #line 121 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 121 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
                  Write(Html.Raw(datasets));
 
             
@@ -207,7 +202,7 @@ WriteLiteral("]\r\n        };\r\n\r\n        var barOptions = {\r\n            r
 "    $('#DiskIoUsageDate').val('");
 
             
-            #line 170 "..\..\Areas\Admin\Views\Vm\VmDiskIoUsageReport.cshtml"
+            #line 170 "..\..\Views\Vm\VmDiskIoUsageReport.cshtml"
                            Write(ViewBag.SearchDate);
 
             

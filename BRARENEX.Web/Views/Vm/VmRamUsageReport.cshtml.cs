@@ -29,13 +29,9 @@ namespace ASP {
         public override void Execute() {
         WriteLiteral("\r\n");
 
-var lstRamUsageRecord = (List<VmResourceStatModel>) ViewBag.ConsumedResources; ;
+var lstRamUsageRecord = (List<VmResourceStatModel>) ViewBag.ConsumedResources;
 var result = new VmResourceStatsListModel();
-if (ViewBag.GraphType != null) 
-{
-    string graphType = ViewBag.GraphType;
-}
-if (lstRamUsageRecord != null && lstRamUsageRecord.Count > 0 && lstRamUsageRecord != null && lstRamUsageRecord.Any())
+if (lstRamUsageRecord != null && lstRamUsageRecord.Count > 0)
 {
     var lstRamUsageRecords = lstRamUsageRecord.Select((k) => new VmResourceStatModel
         {
