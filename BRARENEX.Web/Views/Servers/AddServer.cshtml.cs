@@ -31,7 +31,7 @@ namespace ASP
         public override void Execute()
         {
  
-Model.Title = Localizer.T(Html, "add-server", (System.Convert.ToString(ViewData["ViewTitle"])));
+Model.Title = Localizer.T(Html, "add-server", System.Convert.ToString(ViewData["ViewTitle"]));
     AjaxOptions ajaxOpts = new AjaxOptions { HttpMethod = "Post", OnBegin = "Layout.Loading(true);", OnComplete = "Layout.RefreshHeadMenu();Layout.RefreshSideMenu();Layout.Loading(false);" };
     Model.BredCrums = new List<string>() { Localizer.T(Html, "add-server", "Quick-Link1-ManageServers"), Localizer.T(Html, "add-server", "Quick-Link1-AddServer") };
 WriteLiteral("\r\n\r\n");

@@ -14,13 +14,13 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.WebPages;
     
-    #line 2 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+    #line 2 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
     using BRARENEX.Web.Common;
     
     #line default
     #line hidden
     
-    #line 1 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+    #line 1 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
     using BRARENEX.Web.Common.Helpers;
     
     #line default
@@ -38,13 +38,13 @@ namespace ASP {
         }
         public override void Execute() {
             
-            #line 5 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 5 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
   
-    Model.Title = @BRARENEX.Web.Common.Localizer.T(@Html, @"office365purchaseaddons", "PurchaseAddons");
+    Model.Title = BRARENEX.Web.Common.Localizer.T(Html, "office365purchaseaddons", "PurchaseAddons");
     Model.BredCrums = new List<string>
     {
-        @BRARENEX.Web.Common.Localizer.T(@Html, @"add-office365subscription", "Office365Subscriptions"),
-        @BRARENEX.Web.Common.Localizer.T(@Html, @"office365purchaseaddons", "PurchaseAddons")
+        BRARENEX.Web.Common.Localizer.T(Html, "add-office365subscription", "Office365Subscriptions"),
+        BRARENEX.Web.Common.Localizer.T(Html, "office365purchaseaddons", "PurchaseAddons")
     };
     var options = new AjaxOptions
     {
@@ -64,7 +64,7 @@ namespace ASP {
 WriteLiteral("\r\n\r\n\r\n\r\n");
 
             
-            #line 40 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 40 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
   
     using (Ajax.BeginForm("PurchaseAddOns", "Office365Subscriptions", options, new { @class = "form-horizontal", id = "purchaseaddons", name = "purchaseaddons" }))
     {
@@ -75,15 +75,15 @@ WriteLiteral("\r\n\r\n\r\n\r\n");
         #line default
         #line hidden
         
-        #line 46 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-   Write(SharedHelpers.RenderFormRow(BRARENEX.Web.Common.Localizer.T(@Html, @"update-office365user", "CustomerName"), Html.DisplayLabel((string)ViewBag.O365Customer, ""), model: null, isHtml: false, name: "", additionalHtml: "", parentClass: "", labelClass: "", clearEndDiv: false));
+        #line 46 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+   Write(SharedHelpers.RenderFormRow(BRARENEX.Web.Common.Localizer.T(Html, "update-office365user", "CustomerName"), Html.DisplayLabel((string)ViewBag.O365Customer, ""), model: null, isHtml: false, name: "", additionalHtml: "", parentClass: "", labelClass: "", clearEndDiv: false));
 
         
         #line default
         #line hidden
         
-        #line 47 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-   Write(SharedHelpers.RenderFormRow(BRARENEX.Web.Common.Localizer.T(@Html, @"list-Subscriptions", "SubscriptionName"), Html.DisplayLabel((string)ViewBag.SubscriptionDetails.ResourceName, ""), model: null, isHtml: false, name: "", additionalHtml: "", parentClass: "", labelClass: "", clearEndDiv: false));
+        #line 47 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+   Write(SharedHelpers.RenderFormRow(BRARENEX.Web.Common.Localizer.T(Html, "list-Subscriptions", "SubscriptionName"), Html.DisplayLabel((string)ViewBag.SubscriptionDetails.ResourceName, ""), model: null, isHtml: false, name: "", additionalHtml: "", parentClass: "", labelClass: "", clearEndDiv: false));
 
         
         #line default
@@ -97,8 +97,8 @@ WriteLiteral(">\r\n");
 WriteLiteral("        ");
 
             
-            #line 50 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-       Write(BRARENEX.Web.Common.Localizer.T(@Html, @"list-Subscriptions", "AddOns"));
+            #line 50 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+       Write(BRARENEX.Web.Common.Localizer.T(Html, "list-Subscriptions", "AddOns"));
 
         
         #line default
@@ -132,8 +132,8 @@ WriteLiteral(">\r\n");
 WriteLiteral("                            ");
 
             
-            #line 59 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-                           Write(BRARENEX.Web.Common.Localizer.T(@Html, @"office365purchaseaddons", "AddOnName"));
+            #line 59 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+                           Write(BRARENEX.Web.Common.Localizer.T(Html, "office365purchaseaddons", "AddOnName"));
 
             
             #line default
@@ -141,7 +141,7 @@ WriteLiteral("                            ");
 WriteLiteral("\r\n                        </th>\r\n                    </tr>\r\n                </thead>\r\n");
 
             
-            #line 63 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 63 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                     foreach (var addon in Model.AddOnOffers)
                     {
                         int count = 0;
@@ -164,7 +164,7 @@ WriteLiteral(" class=\"checkbox-inline\"");
 WriteLiteral(">\r\n");
 
             
-            #line 72 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 72 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                     string IsChecked = "";
                                     string onclick = "";
                                     string name = "ResourceIds[]";
@@ -195,7 +195,7 @@ WriteLiteral(" name=\"IsSubAddOn\"");
 
 WriteAttribute("id", Tuple.Create(" id=\"", 3741), Tuple.Create("\"", 3783)
             
-            #line 85 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 85 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
 , Tuple.Create(Tuple.Create("", 3746), Tuple.Create("IsSubAddOn", 3746), true)
 , Tuple.Create(Tuple.Create("", 3756), Tuple.Create<System.Object, System.Int32>(addon.AddOnOfferId
             
@@ -210,7 +210,7 @@ WriteLiteral(" type=\"checkbox\"");
 
 WriteAttribute("onclick", Tuple.Create(" onclick=\"", 3843), Tuple.Create("\"", 3864)
             
-            #line 86 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 86 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
           , Tuple.Create(Tuple.Create("", 3853), Tuple.Create<System.Object, System.Int32>(onclick
             
             #line default
@@ -221,7 +221,7 @@ WriteAttribute("onclick", Tuple.Create(" onclick=\"", 3843), Tuple.Create("\"", 
 WriteLiteral(" ");
 
             
-            #line 86 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 86 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                                                  Write(IsChecked);
 
             
@@ -230,7 +230,7 @@ WriteLiteral(" ");
 WriteLiteral(" name=\"");
 
             
-            #line 86 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 86 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                                                            Write(name);
 
             
@@ -239,7 +239,7 @@ WriteLiteral(" name=\"");
 WriteLiteral("\" value=\"");
 
             
-            #line 86 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 86 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                                                                                              Write(addon.AddOnOfferId);
 
             
@@ -248,7 +248,7 @@ WriteLiteral("\" value=\"");
 WriteLiteral("\" id=\"");
 
             
-            #line 86 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 86 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                                                                                                                      Write(addon.AddOnOfferId);
 
             
@@ -259,7 +259,7 @@ WriteLiteral("\" class=\"showhideregions\" />\r\n");
 WriteLiteral("                                ");
 
             
-            #line 88 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 88 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                Write(addon.AddOnOfferName);
 
             
@@ -273,13 +273,13 @@ WriteAttribute("name", Tuple.Create(" name=\"", 4103), Tuple.Create("\"", 4149)
 , Tuple.Create(Tuple.Create("", 4110), Tuple.Create("OfferNameFor", 4110), true)
 , Tuple.Create(Tuple.Create("", 4122), Tuple.Create<System.Object, System.Int32>(addon.AddOnOfferId
             
-            #line 90 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 90 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
 , 4122), false)
 );
 
 WriteAttribute("value", Tuple.Create(" value=\"", 4150), Tuple.Create("\"", 4185)
             
-            #line 90 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 90 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                        , Tuple.Create(Tuple.Create("", 4158), Tuple.Create<System.Object, System.Int32>(addon.AddOnOfferName
             
             #line default
@@ -301,7 +301,7 @@ WriteLiteral(" min=\"0\"");
 WriteLiteral(" data-resid=\"");
 
             
-            #line 94 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 94 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                                                               Write(addon.AddOnOfferId);
 
             
@@ -315,13 +315,13 @@ WriteAttribute("name", Tuple.Create(" name=\"", 4444), Tuple.Create("\"", 4481)
 , Tuple.Create(Tuple.Create("", 4451), Tuple.Create("Qty", 4451), true)
 , Tuple.Create(Tuple.Create("", 4454), Tuple.Create<System.Object, System.Int32>(addon.AddOnOfferId
             
-            #line 94 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 94 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
 , 4454), false)
 );
 
 WriteAttribute("value", Tuple.Create(" value=\"", 4482), Tuple.Create("\"", 4494)
             
-            #line 94 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 94 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                         , Tuple.Create(Tuple.Create("", 4490), Tuple.Create<System.Object, System.Int32>(quantity
             
             #line default
@@ -335,7 +335,7 @@ WriteAttribute("onchange", Tuple.Create(" onchange=\"", 4521), Tuple.Create("\""
 , Tuple.Create(Tuple.Create("", 4532), Tuple.Create("PickSubscribedAddOn(\'", 4532), true)
 , Tuple.Create(Tuple.Create("", 4553), Tuple.Create<System.Object, System.Int32>(addon.AddOnOfferId
             
-            #line 94 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 94 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
 , 4553), false)
 , Tuple.Create(Tuple.Create("", 4578), Tuple.Create("\');", 4578), true)
 );
@@ -346,7 +346,7 @@ WriteAttribute("onchange", Tuple.Create(" onchange=\"", 4521), Tuple.Create("\""
 WriteLiteral(" />\r\n                        </td>\r\n\r\n                    </tr>\r\n");
 
             
-            #line 98 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 98 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                             count++;
                         }
 
@@ -355,7 +355,7 @@ WriteLiteral(" />\r\n                        </td>\r\n\r\n                    </
 WriteLiteral("                ");
 
             
-            #line 99 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 99 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                      if (Model.AddOnOffers.Count <= 0)
                     {
 
@@ -374,8 +374,8 @@ WriteLiteral(">\r\n");
 WriteLiteral("                            ");
 
             
-            #line 102 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-                           Write(BRARENEX.Web.Common.Localizer.T(@Html, @"office365purchaseaddons", "NoRecordFound"));
+            #line 102 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+                           Write(BRARENEX.Web.Common.Localizer.T(Html, "office365purchaseaddons", "NoRecordFound"));
 
             
             #line default
@@ -383,7 +383,7 @@ WriteLiteral("                            ");
 WriteLiteral("\r\n                        </td>\r\n                    </tr>\r\n");
 
             
-            #line 105 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 105 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                     }
 
 #line default
@@ -415,7 +415,7 @@ WriteLiteral(" class=\"btn btn-primary\"");
 WriteLiteral(" ");
 
             
-            #line 114 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 114 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
                                                                             Write(disableControls);
 
             
@@ -428,8 +428,8 @@ WriteLiteral(" class=\"fa fa-floppy-o\"");
 WriteLiteral("></i>&nbsp;&nbsp;");
 
             
-            #line 114 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-                                                                                                      Write(BRARENEX.Web.Common.Localizer.T(@Html, @"office365purchaseaddons", "PurchaseAddons"));
+            #line 114 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+                                                                                                      Write(BRARENEX.Web.Common.Localizer.T(Html, "office365purchaseaddons", "PurchaseAddons"));
 
             
             #line default
@@ -449,8 +449,8 @@ WriteLiteral(" class=\"fa fa-ban\"");
 WriteLiteral("></i>&nbsp;&nbsp;");
 
             
-            #line 115 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
-                                                                                                          Write(BRARENEX.Web.Common.Localizer.T(@Html, @"add-office365subscription", "Cancel"));
+            #line 115 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+                                                                                                          Write(BRARENEX.Web.Common.Localizer.T(Html, "add-office365subscription", "Cancel"));
 
             
             #line default
@@ -458,7 +458,7 @@ WriteLiteral("></i>&nbsp;&nbsp;");
 WriteLiteral("</button>\r\n        </div>\r\n    </div>\r\n");
 
             
-            #line 117 "..\..\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
+            #line 117 "..\..\Areas\MasterAdmin\Views\Office365Subscriptions\PurchaseAddOns.cshtml"
     }
 
 #line default
