@@ -36,7 +36,7 @@ namespace ASP
   
     var ModalUrl = Url.Action("Index", "Browse");
     var model = (BrowseModel)ViewData["Model"];
-    var selectionLink = ModalUrl + "?" + @model.ToQueryString(true);
+    var selectionLink = ModalUrl + "?" + model.ToQueryString(true);
     string ClassToApply = "";
     string HelpText = "";
     if (ViewData.ContainsKey("classToApply"))

@@ -68,7 +68,7 @@ namespace ASP
                                 new BRARENEX.Web.Models.Shared.GridColumns() { DisplayName = Localizer.T(Html, "list-Subscriptions", "PurchaseDate"), ColName = "PurchaseDate", ColClass = BRARENEX.Web.Common.Enums.ScreenResolution.Medium}
                             },
                             Data = new List<object>(Model.Subscriptions),
-                            PostbackUrl = Url.Action("ListAddOns", "Office365Subscriptions", new { @OrganizationId = ViewBag.OrganizationId, @SubscriptionId = ViewBag.SubscriptionId }),
+                            PostbackUrl = Url.Action("ListAddOns", "Office365Subscriptions", new { OrganizationId = ViewBag.OrganizationId, SubscriptionId = ViewBag.SubscriptionId }),
                             NoRecordMessage = Localizer.T(Html, "office365purchaseaddons", "NoRecordFound"),
                             Pages = new BRARENEX.Web.Models.Shared.GridPages()
                             {
